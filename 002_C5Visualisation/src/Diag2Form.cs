@@ -1,0 +1,1449 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using C5_VARCOMM;
+
+namespace C5_Visualisation {
+	/// <summary>
+	/// the diagram2 programm form
+	/// used to change the DIAG settings
+	/// </summary>
+	public class Diag2Form : Form{
+		//form constructr and var
+		private MainForm Main;
+		private byte Prog;
+
+		private IContainer components;
+		private Label labelCaption;
+		private GroupBox groupBoxSystem;
+		private Label lbPar2;
+		private TableLayoutPanel tableLayoutPanel2;
+		private Label lbPar3;
+		private Label lbPar4;
+		private Label lbPar5;
+		private Label lbUnit3;
+		private Label lbUnit4;
+		private Label lbUnit5;
+		private Label lbDiagType;
+		private TextBox tBProgName;
+		private Label lbPar1;
+		private Label lbUnit6;
+		private Label lbPar6;
+		private Label lbPar7;
+		private Label lbUnit7;
+		private Visualisation.NumberEdit1 nE2;
+		private Visualisation.NumberEdit1 nE3;
+		private Visualisation.NumberEdit1 nE4;
+		private Visualisation.NumberEdit1 nE5;
+		private Visualisation.NumberEdit1 nE6;
+		private Visualisation.NumberEdit1 nE7;
+		private Label lbPar8;
+		private Visualisation.NumberEdit1 nE8;
+		private Label lbUnit8;
+		private Panel pnMenu;
+		private Button bt8;
+		private Button bt7;
+		private Button bt6;
+		private Button bt5;
+		private Button bt4;
+		private Button bt3;
+		private Button bt1;
+		private Button bt2;
+		private Label lbPar9;
+		private Label lbPar11;
+		private Label lbPar12;
+		private Label lbPar13;
+		private Label lbPar14;
+		private Visualisation.NumberEdit1 nE9;
+		private Visualisation.NumberEdit1 nE11;
+		private Visualisation.NumberEdit1 nE12;
+		private Visualisation.NumberEdit1 nE13;
+		private Visualisation.NumberEdit1 nE14;
+		private Label lbUnit9;
+		private Label lbUnit11;
+		private Label lbUnit12;
+		private Label lbUnit13;
+		private Label lbUnit14;
+		private Label lbUnit15;
+		private Label lbUnit16;
+		private Label lbUnit17;
+		private Label lbUnit18;
+		private Visualisation.NumberEdit1 nE15;
+		private Visualisation.NumberEdit1 nE16;
+		private Visualisation.NumberEdit1 nE17;
+		private Label lbPar15;
+		private Label lbPar16;
+		private Label lbPar17;
+		private Label lbPar18;
+		private Label lbUnit2;
+		private Visualisation.NumberEdit1 nE18;
+		private Label lbPar10;
+		private Visualisation.NumberEdit1 nE10;
+		private Label lbUnit10;
+		private ComboBox cBTM2;
+		private Label lbPar19;
+
+		//----------------------------
+		#region construction stuff
+		//---------------------------
+		public Diag2Form(MainForm main){
+			Main = main;
+
+			//
+			// Required for Windows Form Designer support
+			//
+			InitializeComponent();
+		}
+
+		//show this form with special content
+		public void ShowWindow(byte prog) {
+			// Prog must be set before Show, because the Activated handler reads it to pick the
+			// program to show.
+			Prog = prog;
+			Show();
+		}
+
+		protected override void Dispose(bool disposing) {
+			if( disposing && components != null ) {
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+		#endregion
+
+
+		//-------------------------
+		#region form slots
+		//-------------------------
+
+		//call after load
+		private void ProgramSettingsForm_Load(object sender, EventArgs e){
+			Dock = DockStyle.Fill;
+		}
+
+		/// <summary>
+		/// This runs on every activation, so any unsaved edits are replaced by the stored values
+		/// whenever the form regains focus. Limits are set before the values are loaded, so each
+		/// editor already has its runtime range when its value arrives.
+		/// </summary>
+		private void ProgramSettingsForm_Activated(object sender, EventArgs e){
+			SetLimits();
+			DisplayValues();
+			SetLanguageTexts();
+			MenEna();
+		}
+		#endregion
+
+		//------------------
+		// functions
+		//------------------
+		#region Functions
+
+		private void SetLimits(){
+			//factor
+			nE2.DecimalNum = 2;
+			// These ranges replace the ones set in the designer. Torque and speed maxima come from
+			// the machine's system constants.
+			nE2.MinValue = 0.5f;
+			nE2.MaxValue = 2;
+
+			//Drehzahl
+			nE3.DecimalNum = 0;
+			nE3.MinValue = 0;
+			nE3.MaxValue = C5VarCommData.Settings.SysConst.MaxSpindleSpeed;
+
+			//Rampenzeit
+			nE4.DecimalNum = 2;
+			nE4.MinValue = 0f;
+			nE4.MaxValue = 3f;
+
+			//Schwellmoment
+			nE5.DecimalNum = 2;
+			nE5.MinValue = 0;
+			nE5.MaxValue = C5VarCommData.Settings.SysConst.MaxSpindleTorque;
+
+			//min winkel
+			nE6.DecimalNum = 0;
+			nE6.MinValue = 0f;
+			nE6.MaxValue = 36000f;
+
+			//max winkel
+			nE7.DecimalNum = 0;
+			nE7.MinValue = 0f;
+			nE7.MaxValue = 36000f;
+
+			//Strommoment Wechselpunkt
+			nE8.DecimalNum = 2;
+			nE8.MinValue = 0f;
+			nE8.MaxValue = C5VarCommData.Settings.SysConst.MaxSpindleTorque;
+
+			//min zeit
+			nE9.DecimalNum = 1;
+			nE9.MinValue = 0f;
+			nE9.MaxValue = 15;
+
+			//max zeit
+			nE10.DecimalNum = 1;
+			nE10.MinValue = 0f;
+			nE10.MaxValue = 15;
+
+			//Drehzahl 2
+			nE11.DecimalNum = 0;
+			nE11.MinValue = 0f;
+			nE11.MaxValue = C5VarCommData.Settings.SysConst.MaxSpindleSpeed;
+
+			//Soll Strommoment
+			nE12.DecimalNum = 2;
+			nE12.MinValue = 0f;
+			nE12.MaxValue = C5VarCommData.Settings.SysConst.MaxSpindleTorque;
+
+			//Schwell Strommoment
+			nE13.DecimalNum = 2;
+			nE13.MinValue = 0f;
+			nE13.MaxValue = C5VarCommData.Settings.SysConst.MaxSpindleTorque;
+
+			//min winkel
+			nE14.DecimalNum = 0;
+			nE14.MinValue = 0f;
+			nE14.MaxValue = 36000f;
+
+			//max winkel
+			nE15.DecimalNum = 0;
+			nE15.MinValue = 0;
+			nE15.MaxValue = 36000;
+
+			//max zeit
+			nE16.DecimalNum = 1;
+			nE16.MinValue = 0;
+			nE16.MaxValue = 15;
+
+			//min depth
+			nE17.DecimalNum = 1;
+			nE17.MinValue = 0;
+			// The depth limit scales with the analog depth factor. For example, a factor of 20
+			// allows up to 200 mm.
+			nE17.MaxValue = C5VarCommData.Settings.SysConst.ADepthScale * 10;
+
+			//max depth
+			nE18.DecimalNum = 1;
+			nE18.MinValue = 0;
+			nE18.MaxValue = C5VarCommData.Settings.SysConst.ADepthScale * 10;
+
+			
+
+			//program name
+			tBProgName.MaxLength = 40;
+		}
+
+		/// <summary>
+		/// Also runs when nE2's text changes, through numberEditAdvanceSpeed_TextChanged.
+		/// </summary>
+		private void MenEna(){
+			//activate combo box TM2 or analog setup
+			if( ( C5VarCommData.Settings.SysConst.ADepthScale >= 0.001f) ) {
+				lbPar17.Visible = true;
+				nE17.Visible = true;
+				lbUnit17.Visible = true;
+				lbPar18.Visible = true;
+				nE18.Visible = true;
+				lbUnit18.Visible = true;
+				lbPar19.Visible = false;
+				cBTM2.Visible = false;
+			} else {
+				lbPar17.Visible = false;
+				nE17.Visible = false;
+				lbUnit17.Visible = false;
+				lbPar18.Visible = false;
+				nE18.Visible = false;
+				lbUnit18.Visible = false;
+				lbPar19.Visible = true;
+				cBTM2.Visible = true;
+			}
+		}
+
+		//language dependent texts
+		public void SetLanguageTexts(){
+			// Prog is zero-based, so program 0 is shown as "Program 1".
+			labelCaption.Text = Main.Rm.GetString( "Program" ) + " " + ( Prog + 1 ).ToString( );
+
+			lbDiagType.Text = Main.Rm.GetString("lbType") + " 2: " + Main.Rm.GetString("Diag2");
+
+			bt1.Text = Main.Rm.GetString("btStoreAndBack");
+			bt8.Text = Main.Rm.GetString("btDiscard");
+			
+			lbPar1.Text = Main.Rm.GetString("lbProgramName");
+			lbPar2.Text = Main.Rm.GetString("lbCurrentFactor");
+			lbPar3.Text = Main.Rm.GetString("lbRpm");
+			lbPar4.Text = Main.Rm.GetString("lbRamp");
+			lbPar5.Text = Main.Rm.GetString("lbThreshold");
+			lbPar6.Text = Main.Rm.GetString("lbWmin");
+			lbPar7.Text = Main.Rm.GetString("lbWmax");
+			lbPar8.Text = Main.Rm.GetString("lbSwitchCurrent");
+			lbPar9.Text = Main.Rm.GetString("lbTmin");
+			lbPar10.Text = Main.Rm.GetString("lbTmax");
+			lbPar11.Text = Main.Rm.GetString("lbRpm2");
+			lbPar12.Text = Main.Rm.GetString("lbTargetTorque");
+			lbPar13.Text = Main.Rm.GetString("lbThreshold");
+			lbPar14.Text = Main.Rm.GetString("lbWmin");
+			lbPar15.Text = Main.Rm.GetString("lbWmax");
+			lbPar16.Text = Main.Rm.GetString("lbTmax");
+			lbPar17.Text = Main.Rm.GetString("lbLmin");
+			lbPar18.Text = Main.Rm.GetString("lbLmax");
+			lbPar19.Text = Main.Rm.GetString("lbTM2");
+
+			lbUnit2.Text	=	"";
+			lbUnit3.Text	=	Main.Rm.GetString("lbUnitRPM");
+			lbUnit4.Text	=	Main.Rm.GetString("lbSecond");
+			lbUnit5.Text	=	"";
+			lbUnit6.Text	=	Main.Rm.GetString("lbDegree");
+			lbUnit7.Text	=	Main.Rm.GetString("lbDegree");
+			lbUnit8.Text	=	"";
+			lbUnit9.Text	=	Main.Rm.GetString("lbSecond");
+			lbUnit10.Text	=	Main.Rm.GetString("lbSecond");
+			lbUnit11.Text	=	Main.Rm.GetString("lbUnitRPM");
+			lbUnit12.Text	=	"";
+			lbUnit13.Text	=	"";
+			lbUnit14.Text	=	Main.Rm.GetString("lbDegree");
+			lbUnit15.Text	=	Main.Rm.GetString("lbDegree");
+			lbUnit16.Text	=	Main.Rm.GetString("lbSecond");
+			lbUnit17.Text	=	Main.Rm.GetString("lbMillimeter");
+			lbUnit18.Text	=	Main.Rm.GetString("lbMillimeter");
+
+			// Clearing the items resets the selection to -1, so the index is saved here and
+			// restored after the list is rebuilt in the current language.
+			int x = cBTM2.SelectedIndex;
+			cBTM2.Items.Clear();
+			cBTM2.Items.Add(Main.Rm.GetString("TM2_No"));
+			cBTM2.Items.Add(Main.Rm.GetString("TM2_1"));
+			cBTM2.Items.Add(Main.Rm.GetString("TM2_0"));
+			cBTM2.SelectedIndex = x;
+
+		}
+
+		//display all values
+		private void DisplayValues(){
+			//program definition
+			tBProgName.Text = System.Text.Encoding.UTF7.GetString(C5VarCommData.Settings.Prog[Prog].ProgName);	//program name as string
+			nE2.Value = C5VarCommData.Settings.Prog[Prog].MIFact;
+			nE3.Value = C5VarCommData.Settings.Prog[Prog].NA1;
+			nE4.Value = C5VarCommData.Settings.Prog[Prog].TM1;
+			nE5.Value = C5VarCommData.Settings.Prog[Prog].MS1;
+			nE6.Value = C5VarCommData.Settings.Prog[Prog].Wmin1;
+			nE7.Value = C5VarCommData.Settings.Prog[Prog].Wmax1;
+			nE8.Value = C5VarCommData.Settings.Prog[Prog].MP1;
+			nE9.Value = C5VarCommData.Settings.Prog[Prog].Tmin1;
+			nE10.Value = C5VarCommData.Settings.Prog[Prog].Tmax1;
+			nE11.Value = C5VarCommData.Settings.Prog[Prog].NA2;
+			nE12.Value = C5VarCommData.Settings.Prog[Prog].MP2;
+			nE13.Value = C5VarCommData.Settings.Prog[Prog].MS2;
+			nE14.Value = C5VarCommData.Settings.Prog[Prog].Wmin2;
+			nE15.Value = C5VarCommData.Settings.Prog[Prog].Wmax2;
+			nE16.Value = C5VarCommData.Settings.Prog[Prog].Tmax2;
+			nE17.Value = C5VarCommData.Settings.Prog[Prog].Lmin2;
+			nE18.Value = C5VarCommData.Settings.Prog[Prog].Lmax2;
+
+			// The combo box has exactly three entries, so any stored mode above 2 is reset to 0.
+			// The reset is written into the shared store even if the operator later discards.
+			if( C5VarCommData.Settings.Prog[Prog].CL2 > 2 ){
+				C5VarCommData.Settings.Prog[Prog].CL2=0;
+			}
+			// CL2 is the combo box index itself: 0 is TM2_No, 1 is TM2_1 and 2 is TM2_0.
+			// Reordering the items in SetLanguageTexts changes what the stored values mean.
+			cBTM2.SelectedIndex = C5VarCommData.Settings.Prog[Prog].CL2;
+		}
+
+		//
+		//parse values into own datastore
+		//to be sent later on
+		private bool ParseValues(){
+			//program name
+			byte[] x = System.Text.Encoding.UTF7.GetBytes( tBProgName.Text );
+			//copy program name
+			for( int i = 0 ; i < C5VarCommData.Settings.Prog[Prog].ProgName.Length ; i++ ) {
+				// The name is copied as UTF-7 bytes into the fixed buffer. Longer names are cut at
+				// the buffer length, and the rest is padded with zeros. For example, "AB" gives
+				// 65, 66 and then zeros, and an empty name gives all zeros.
+				if( i < x.Length ) {  //still valid text
+					C5VarCommData.Settings.Prog[Prog].ProgName[i] = x[i];
+				} else {			//now fill with zeros
+					C5VarCommData.Settings.Prog[Prog].ProgName[i] = 0;
+				}
+			}
+			//reset graphsetup
+			C5VarCommData.Settings.Prog[Prog].DiagrammType=2;
+
+			//save
+			C5VarCommData.Settings.Prog[Prog].MIFact = (float)nE2.Value;
+
+			C5VarCommData.Settings.Prog[Prog].NA1 = nE3.Value;
+			C5VarCommData.Settings.Prog[Prog].TM1 = (float)nE4.Value;
+			C5VarCommData.Settings.Prog[Prog].MS1 = (float)nE5.Value;
+			C5VarCommData.Settings.Prog[Prog].Wmin1 = nE6.Value;
+			C5VarCommData.Settings.Prog[Prog].Wmax1 = nE7.Value;
+			C5VarCommData.Settings.Prog[Prog].MP1 = (float)nE8.Value;
+			C5VarCommData.Settings.Prog[Prog].Tmin1 = (float)nE9.Value;
+			C5VarCommData.Settings.Prog[Prog].Tmax1 = (float)nE10.Value;
+
+			C5VarCommData.Settings.Prog[Prog].NA2 = nE11.Value;
+			C5VarCommData.Settings.Prog[Prog].MP2 = (float)nE12.Value;
+			C5VarCommData.Settings.Prog[Prog].MS2 = (float)nE13.Value;
+			C5VarCommData.Settings.Prog[Prog].Wmin2 = nE14.Value;
+			C5VarCommData.Settings.Prog[Prog].Wmax2 = nE15.Value;
+			C5VarCommData.Settings.Prog[Prog].Tmax2 = (float)nE16.Value;
+			C5VarCommData.Settings.Prog[Prog].Lmin2 = (float)nE17.Value;
+			C5VarCommData.Settings.Prog[Prog].Lmax2 = (float)nE18.Value;
+
+			// The selected index is stored directly as the mode, so it stays in the range 0 to 2
+			// set up by DisplayValues.
+			C5VarCommData.Settings.Prog[Prog].CL2=(byte)cBTM2.SelectedIndex;
+
+			//check if everything is all right
+			if( !nE2.IsOK ||
+				!nE3.IsOK ||
+				!nE4.IsOK ||
+				!nE5.IsOK ||
+				!nE6.IsOK ||
+				!nE7.IsOK ||
+				!nE8.IsOK ||
+				!nE9.IsOK ||
+				!nE10.IsOK ||
+				!nE11.IsOK ||
+				!nE12.IsOK ||
+				!nE13.IsOK ||
+				!nE14.IsOK ||
+				!nE15.IsOK ||
+				!nE16.IsOK ||
+				//only if activated check it out
+				( !nE17.IsOK && nE17.Visible==true) ||
+				( !nE18.IsOK && nE18.Visible==true) ){
+				return false;
+			}
+			return true;
+		}
+		#endregion
+
+		#region Buttons and Text entry
+		//
+		//slot when menu store and quit is selected
+		private void toolStripButton1_Click(object sender, EventArgs e){
+			// The program is sent to the machine only when every visible editor is in range. On
+			// failure the form stays open so the operator can correct the entry.
+			if( !ParseValues( ) ) {
+				MessageBox.Show( Main.Rm.GetString( "MbOutOfRange" ), Main.Rm.GetString( "MbHWarning" ), MessageBoxButtons.OK, MessageBoxIcon.Warning );
+				return;
+			}
+
+			//write program into machine
+			C5VarComm.SendVarBlock( 0 );
+			// The form is hidden rather than closed, so the same instance can be shown again
+			// through ShowWindow.
+			Hide();
+		}
+
+		//
+		//slot when discard and back menu was pressed
+		private void toolStripButton3_Click(object sender, EventArgs e){
+			// Nothing is copied into the store here, and the next activation reloads the stored
+			// values.
+			Hide();
+		}
+
+		private void numberEditAdvanceSpeed_TextChanged(object sender, EventArgs e){
+			MenEna();
+		}
+		
+		#endregion
+
+		#region Windows Form Designer generated code
+		private void InitializeComponent(){
+			this.labelCaption = new Label();
+			this.groupBoxSystem = new GroupBox();
+			this.tableLayoutPanel2 = new TableLayoutPanel();
+			this.tBProgName = new TextBox();
+			this.lbPar1 = new Label();
+			this.lbPar2 = new Label();
+			this.lbUnit5 = new Label();
+			this.lbUnit2 = new Label();
+			this.lbUnit4 = new Label();
+			this.lbPar3 = new Label();
+			this.lbUnit3 = new Label();
+			this.lbPar4 = new Label();
+			this.lbPar5 = new Label();
+			this.lbUnit6 = new Label();
+			this.lbPar6 = new Label();
+			this.lbPar7 = new Label();
+			this.lbUnit7 = new Label();
+			this.nE2 = new Visualisation.NumberEdit1();
+			this.nE3 = new Visualisation.NumberEdit1();
+			this.nE4 = new Visualisation.NumberEdit1();
+			this.nE5 = new Visualisation.NumberEdit1();
+			this.nE6 = new Visualisation.NumberEdit1();
+			this.nE7 = new Visualisation.NumberEdit1();
+			this.lbPar8 = new Label();
+			this.nE8 = new Visualisation.NumberEdit1();
+			this.lbUnit8 = new Label();
+			this.lbPar9 = new Label();
+			this.lbPar11 = new Label();
+			this.lbPar12 = new Label();
+			this.lbPar13 = new Label();
+			this.lbPar14 = new Label();
+			this.nE9 = new Visualisation.NumberEdit1();
+			this.nE11 = new Visualisation.NumberEdit1();
+			this.nE12 = new Visualisation.NumberEdit1();
+			this.nE13 = new Visualisation.NumberEdit1();
+			this.nE14 = new Visualisation.NumberEdit1();
+			this.lbUnit9 = new Label();
+			this.lbUnit11 = new Label();
+			this.lbUnit12 = new Label();
+			this.lbUnit13 = new Label();
+			this.lbUnit14 = new Label();
+			this.lbUnit15 = new Label();
+			this.lbUnit16 = new Label();
+			this.lbUnit17 = new Label();
+			this.lbUnit18 = new Label();
+			this.nE15 = new Visualisation.NumberEdit1();
+			this.nE16 = new Visualisation.NumberEdit1();
+			this.nE17 = new Visualisation.NumberEdit1();
+			this.lbPar15 = new Label();
+			this.lbPar16 = new Label();
+			this.lbPar17 = new Label();
+			this.lbPar18 = new Label();
+			this.nE18 = new Visualisation.NumberEdit1();
+			this.lbPar10 = new Label();
+			this.nE10 = new Visualisation.NumberEdit1();
+			this.lbUnit10 = new Label();
+			this.cBTM2 = new ComboBox();
+			this.lbPar19 = new Label();
+			this.lbDiagType = new Label();
+			this.pnMenu = new Panel();
+			this.bt8 = new Button();
+			this.bt7 = new Button();
+			this.bt6 = new Button();
+			this.bt5 = new Button();
+			this.bt4 = new Button();
+			this.bt3 = new Button();
+			this.bt1 = new Button();
+			this.bt2 = new Button();
+			this.groupBoxSystem.SuspendLayout();
+			this.tableLayoutPanel2.SuspendLayout();
+			this.pnMenu.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// labelCaption
+			// 
+			this.labelCaption.Font = new Font("Microsoft Sans Serif", 16F, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.labelCaption.Location = new Point(12, 7);
+			this.labelCaption.Name = "labelCaption";
+			this.labelCaption.Size = new Size(201, 30);
+			this.labelCaption.TabIndex = 2;
+			this.labelCaption.Text = "Programs";
+			// 
+			// groupBoxSystem
+			// 
+			this.groupBoxSystem.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+			this.groupBoxSystem.Controls.Add(this.tableLayoutPanel2);
+			this.groupBoxSystem.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.groupBoxSystem.Location = new Point(12, 44);
+			this.groupBoxSystem.Name = "groupBoxSystem";
+			this.groupBoxSystem.Size = new Size(680, 556);
+			this.groupBoxSystem.TabIndex = 3;
+			this.groupBoxSystem.TabStop = false;
+			// 
+			// tableLayoutPanel2
+			// 
+			this.tableLayoutPanel2.ColumnCount = 3;
+			this.tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
+			this.tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 20F));
+			this.tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 30F));
+			this.tableLayoutPanel2.Controls.Add(this.tBProgName, 1, 0);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar1, 0, 0);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar2, 0, 1);
+			this.tableLayoutPanel2.Controls.Add(this.lbUnit5, 2, 4);
+			this.tableLayoutPanel2.Controls.Add(this.lbUnit2, 2, 1);
+			this.tableLayoutPanel2.Controls.Add(this.lbUnit4, 2, 3);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar3, 0, 2);
+			this.tableLayoutPanel2.Controls.Add(this.lbUnit3, 2, 2);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar4, 0, 3);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar5, 0, 4);
+			this.tableLayoutPanel2.Controls.Add(this.lbUnit6, 2, 5);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar6, 0, 5);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar7, 0, 6);
+			this.tableLayoutPanel2.Controls.Add(this.lbUnit7, 2, 6);
+			this.tableLayoutPanel2.Controls.Add(this.nE2, 1, 1);
+			this.tableLayoutPanel2.Controls.Add(this.nE3, 1, 2);
+			this.tableLayoutPanel2.Controls.Add(this.nE4, 1, 3);
+			this.tableLayoutPanel2.Controls.Add(this.nE5, 1, 4);
+			this.tableLayoutPanel2.Controls.Add(this.nE6, 1, 5);
+			this.tableLayoutPanel2.Controls.Add(this.nE7, 1, 6);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar8, 0, 7);
+			this.tableLayoutPanel2.Controls.Add(this.nE8, 1, 7);
+			this.tableLayoutPanel2.Controls.Add(this.lbUnit8, 2, 7);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar9, 0, 8);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar11, 0, 11);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar12, 0, 12);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar13, 0, 13);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar14, 0, 14);
+			this.tableLayoutPanel2.Controls.Add(this.nE9, 1, 8);
+			this.tableLayoutPanel2.Controls.Add(this.nE11, 1, 11);
+			this.tableLayoutPanel2.Controls.Add(this.nE12, 1, 12);
+			this.tableLayoutPanel2.Controls.Add(this.nE13, 1, 13);
+			this.tableLayoutPanel2.Controls.Add(this.nE14, 1, 14);
+			this.tableLayoutPanel2.Controls.Add(this.lbUnit9, 2, 8);
+			this.tableLayoutPanel2.Controls.Add(this.lbUnit11, 2, 11);
+			this.tableLayoutPanel2.Controls.Add(this.lbUnit12, 2, 12);
+			this.tableLayoutPanel2.Controls.Add(this.lbUnit13, 2, 13);
+			this.tableLayoutPanel2.Controls.Add(this.lbUnit14, 2, 14);
+			this.tableLayoutPanel2.Controls.Add(this.lbUnit15, 2, 15);
+			this.tableLayoutPanel2.Controls.Add(this.lbUnit16, 2, 16);
+			this.tableLayoutPanel2.Controls.Add(this.lbUnit17, 2, 17);
+			this.tableLayoutPanel2.Controls.Add(this.lbUnit18, 2, 18);
+			this.tableLayoutPanel2.Controls.Add(this.nE15, 1, 15);
+			this.tableLayoutPanel2.Controls.Add(this.nE16, 1, 16);
+			this.tableLayoutPanel2.Controls.Add(this.nE17, 1, 17);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar15, 0, 15);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar16, 0, 16);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar17, 0, 17);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar18, 0, 18);
+			this.tableLayoutPanel2.Controls.Add(this.nE18, 1, 18);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar10, 0, 9);
+			this.tableLayoutPanel2.Controls.Add(this.nE10, 1, 9);
+			this.tableLayoutPanel2.Controls.Add(this.lbUnit10, 2, 9);
+			this.tableLayoutPanel2.Controls.Add(this.cBTM2, 1, 19);
+			this.tableLayoutPanel2.Controls.Add(this.lbPar19, 0, 19);
+			this.tableLayoutPanel2.Dock = DockStyle.Fill;
+			this.tableLayoutPanel2.Location = new Point(3, 22);
+			this.tableLayoutPanel2.Name = "tableLayoutPanel2";
+			this.tableLayoutPanel2.RowCount = 21;
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 13F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			this.tableLayoutPanel2.Size = new Size(674, 531);
+			this.tableLayoutPanel2.TabIndex = 3;
+			// 
+			// tBProgName
+			// 
+			this.tableLayoutPanel2.SetColumnSpan(this.tBProgName, 2);
+			this.tBProgName.Dock = DockStyle.Fill;
+			this.tBProgName.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.tBProgName.Location = new Point(340, 3);
+			this.tBProgName.MaxLength = 32;
+			this.tBProgName.Name = "tBProgName";
+			this.tBProgName.Size = new Size(331, 26);
+			this.tBProgName.TabIndex = 13;
+			// 
+			// lbPar1
+			// 
+			this.lbPar1.Dock = DockStyle.Fill;
+			this.lbPar1.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar1.Location = new Point(3, 0);
+			this.lbPar1.Name = "lbPar1";
+			this.lbPar1.Size = new Size(331, 26);
+			this.lbPar1.TabIndex = 6;
+			this.lbPar1.Text = "Program Name:";
+			this.lbPar1.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// lbPar2
+			// 
+			this.lbPar2.Dock = DockStyle.Fill;
+			this.lbPar2.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar2.Location = new Point(3, 26);
+			this.lbPar2.Name = "lbPar2";
+			this.lbPar2.Size = new Size(331, 26);
+			this.lbPar2.TabIndex = 0;
+			this.lbPar2.Text = "Strommoment Korrekturfaktor";
+			this.lbPar2.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// lbUnit5
+			// 
+			this.lbUnit5.Dock = DockStyle.Fill;
+			this.lbUnit5.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbUnit5.Location = new Point(474, 104);
+			this.lbUnit5.Name = "lbUnit5";
+			this.lbUnit5.Size = new Size(197, 26);
+			this.lbUnit5.TabIndex = 9;
+			this.lbUnit5.TextAlign = ContentAlignment.MiddleLeft;
+			// 
+			// lbUnit2
+			// 
+			this.lbUnit2.Dock = DockStyle.Fill;
+			this.lbUnit2.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbUnit2.Location = new Point(474, 26);
+			this.lbUnit2.Name = "lbUnit2";
+			this.lbUnit2.Size = new Size(197, 26);
+			this.lbUnit2.TabIndex = 2;
+			this.lbUnit2.TextAlign = ContentAlignment.MiddleLeft;
+			// 
+			// lbUnit4
+			// 
+			this.lbUnit4.Dock = DockStyle.Fill;
+			this.lbUnit4.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbUnit4.Location = new Point(474, 78);
+			this.lbUnit4.Name = "lbUnit4";
+			this.lbUnit4.Size = new Size(197, 26);
+			this.lbUnit4.TabIndex = 8;
+			this.lbUnit4.Text = "s";
+			this.lbUnit4.TextAlign = ContentAlignment.MiddleLeft;
+			// 
+			// lbPar3
+			// 
+			this.lbPar3.Dock = DockStyle.Fill;
+			this.lbPar3.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar3.Location = new Point(3, 52);
+			this.lbPar3.Name = "lbPar3";
+			this.lbPar3.Size = new Size(331, 26);
+			this.lbPar3.TabIndex = 3;
+			this.lbPar3.Text = "Drehzahl";
+			this.lbPar3.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// lbUnit3
+			// 
+			this.lbUnit3.Dock = DockStyle.Fill;
+			this.lbUnit3.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbUnit3.Location = new Point(474, 52);
+			this.lbUnit3.Name = "lbUnit3";
+			this.lbUnit3.Size = new Size(197, 26);
+			this.lbUnit3.TabIndex = 7;
+			this.lbUnit3.Text = "U/min";
+			this.lbUnit3.TextAlign = ContentAlignment.MiddleLeft;
+			// 
+			// lbPar4
+			// 
+			this.lbPar4.Dock = DockStyle.Fill;
+			this.lbPar4.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar4.Location = new Point(3, 78);
+			this.lbPar4.Name = "lbPar4";
+			this.lbPar4.Size = new Size(331, 26);
+			this.lbPar4.TabIndex = 4;
+			this.lbPar4.Text = "Steigung für Drehzahländerung";
+			this.lbPar4.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// lbPar5
+			// 
+			this.lbPar5.Dock = DockStyle.Fill;
+			this.lbPar5.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar5.Location = new Point(3, 104);
+			this.lbPar5.Name = "lbPar5";
+			this.lbPar5.Size = new Size(331, 26);
+			this.lbPar5.TabIndex = 5;
+			this.lbPar5.Text = "Schwellmoment für Start Winkelmessung";
+			this.lbPar5.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// lbUnit6
+			// 
+			this.lbUnit6.Dock = DockStyle.Fill;
+			this.lbUnit6.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbUnit6.Location = new Point(474, 130);
+			this.lbUnit6.Name = "lbUnit6";
+			this.lbUnit6.Size = new Size(197, 26);
+			this.lbUnit6.TabIndex = 16;
+			this.lbUnit6.Text = "°";
+			this.lbUnit6.TextAlign = ContentAlignment.MiddleLeft;
+			// 
+			// lbPar6
+			// 
+			this.lbPar6.Dock = DockStyle.Fill;
+			this.lbPar6.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar6.Location = new Point(3, 130);
+			this.lbPar6.Name = "lbPar6";
+			this.lbPar6.Size = new Size(331, 26);
+			this.lbPar6.TabIndex = 14;
+			this.lbPar6.Text = "Minimaler Winkel";
+			this.lbPar6.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// lbPar7
+			// 
+			this.lbPar7.Dock = DockStyle.Fill;
+			this.lbPar7.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar7.Location = new Point(3, 156);
+			this.lbPar7.Name = "lbPar7";
+			this.lbPar7.Size = new Size(331, 26);
+			this.lbPar7.TabIndex = 17;
+			this.lbPar7.Text = "Maximaler Winkel";
+			this.lbPar7.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// lbUnit7
+			// 
+			this.lbUnit7.Dock = DockStyle.Fill;
+			this.lbUnit7.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbUnit7.Location = new Point(474, 156);
+			this.lbUnit7.Name = "lbUnit7";
+			this.lbUnit7.Size = new Size(197, 26);
+			this.lbUnit7.TabIndex = 19;
+			this.lbUnit7.Text = "°";
+			this.lbUnit7.TextAlign = ContentAlignment.MiddleLeft;
+			// 
+			// nE2
+			// 
+			this.nE2.DecimalNum = 2;
+			this.nE2.Dock = DockStyle.Fill;
+			this.nE2.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.nE2.ForeColor = SystemColors.ControlText;
+			this.nE2.Location = new Point(340, 29);
+			this.nE2.MaxValue = 0F;
+			this.nE2.MinValue = 0F;
+			this.nE2.Name = "nE2";
+			this.nE2.Size = new Size(128, 26);
+			this.nE2.TabIndex = 20;
+			this.nE2.Text = "0,00";
+			this.nE2.TextAlign = HorizontalAlignment.Right;
+			this.nE2.Value = 0F;
+			this.nE2.TextChanged += new EventHandler(this.numberEditAdvanceSpeed_TextChanged);
+			// 
+			// nE3
+			// 
+			this.nE3.DecimalNum = 0;
+			this.nE3.Dock = DockStyle.Fill;
+			this.nE3.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.nE3.ForeColor = SystemColors.ControlText;
+			this.nE3.Location = new Point(340, 55);
+			this.nE3.MaxValue = 6000F;
+			this.nE3.MinValue = 0F;
+			this.nE3.Name = "nE3";
+			this.nE3.Size = new Size(128, 26);
+			this.nE3.TabIndex = 21;
+			this.nE3.Text = "0";
+			this.nE3.TextAlign = HorizontalAlignment.Right;
+			this.nE3.Value = 0F;
+			// 
+			// nE4
+			// 
+			this.nE4.DecimalNum = 1;
+			this.nE4.Dock = DockStyle.Fill;
+			this.nE4.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.nE4.ForeColor = SystemColors.ControlText;
+			this.nE4.Location = new Point(340, 81);
+			this.nE4.MaxValue = 3F;
+			this.nE4.MinValue = 0F;
+			this.nE4.Name = "nE4";
+			this.nE4.Size = new Size(128, 26);
+			this.nE4.TabIndex = 22;
+			this.nE4.Text = "0,0";
+			this.nE4.TextAlign = HorizontalAlignment.Right;
+			this.nE4.Value = 0F;
+			// 
+			// nE5
+			// 
+			this.nE5.DecimalNum = 1;
+			this.nE5.Dock = DockStyle.Fill;
+			this.nE5.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.nE5.ForeColor = SystemColors.ControlText;
+			this.nE5.Location = new Point(340, 107);
+			this.nE5.MaxValue = 200F;
+			this.nE5.MinValue = 0F;
+			this.nE5.Name = "nE5";
+			this.nE5.Size = new Size(128, 26);
+			this.nE5.TabIndex = 23;
+			this.nE5.Text = "0,0";
+			this.nE5.TextAlign = HorizontalAlignment.Right;
+			this.nE5.Value = 0F;
+			// 
+			// nE6
+			// 
+			this.nE6.DecimalNum = 2;
+			this.nE6.Dock = DockStyle.Fill;
+			this.nE6.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.nE6.ForeColor = SystemColors.ControlText;
+			this.nE6.Location = new Point(340, 133);
+			this.nE6.MaxValue = 30F;
+			this.nE6.MinValue = -5F;
+			this.nE6.Name = "nE6";
+			this.nE6.Size = new Size(128, 26);
+			this.nE6.TabIndex = 24;
+			this.nE6.Text = "0,00";
+			this.nE6.TextAlign = HorizontalAlignment.Right;
+			this.nE6.Value = 0F;
+			// 
+			// nE7
+			// 
+			this.nE7.DecimalNum = 2;
+			this.nE7.Dock = DockStyle.Fill;
+			this.nE7.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.nE7.ForeColor = SystemColors.ControlText;
+			this.nE7.Location = new Point(340, 159);
+			this.nE7.MaxValue = 30F;
+			this.nE7.MinValue = 0F;
+			this.nE7.Name = "nE7";
+			this.nE7.Size = new Size(128, 26);
+			this.nE7.TabIndex = 25;
+			this.nE7.Text = "0,00";
+			this.nE7.TextAlign = HorizontalAlignment.Right;
+			this.nE7.Value = 0F;
+			// 
+			// lbPar8
+			// 
+			this.lbPar8.Dock = DockStyle.Fill;
+			this.lbPar8.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar8.Location = new Point(3, 182);
+			this.lbPar8.Name = "lbPar8";
+			this.lbPar8.Size = new Size(331, 26);
+			this.lbPar8.TabIndex = 26;
+			this.lbPar8.Text = "Umschaltpunkt bei Strommoment";
+			this.lbPar8.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// nE8
+			// 
+			this.nE8.DecimalNum = 2;
+			this.nE8.Dock = DockStyle.Fill;
+			this.nE8.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.nE8.ForeColor = SystemColors.ControlText;
+			this.nE8.Location = new Point(340, 185);
+			this.nE8.MaxValue = 20F;
+			this.nE8.MinValue = 0F;
+			this.nE8.Name = "nE8";
+			this.nE8.Size = new Size(128, 26);
+			this.nE8.TabIndex = 27;
+			this.nE8.Text = "0,00";
+			this.nE8.TextAlign = HorizontalAlignment.Right;
+			this.nE8.Value = 0F;
+			// 
+			// lbUnit8
+			// 
+			this.lbUnit8.Dock = DockStyle.Fill;
+			this.lbUnit8.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbUnit8.Location = new Point(474, 182);
+			this.lbUnit8.Name = "lbUnit8";
+			this.lbUnit8.Size = new Size(197, 26);
+			this.lbUnit8.TabIndex = 28;
+			this.lbUnit8.TextAlign = ContentAlignment.MiddleLeft;
+			// 
+			// lbPar9
+			// 
+			this.lbPar9.Dock = DockStyle.Fill;
+			this.lbPar9.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar9.Location = new Point(3, 208);
+			this.lbPar9.Name = "lbPar9";
+			this.lbPar9.Size = new Size(331, 26);
+			this.lbPar9.TabIndex = 29;
+			this.lbPar9.Text = "Minimale zeit zur Überwachung";
+			this.lbPar9.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// lbPar11
+			// 
+			this.lbPar11.Dock = DockStyle.Fill;
+			this.lbPar11.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar11.Location = new Point(3, 273);
+			this.lbPar11.Name = "lbPar11";
+			this.lbPar11.Size = new Size(331, 26);
+			this.lbPar11.TabIndex = 30;
+			this.lbPar11.Text = "Drehzahl 2";
+			this.lbPar11.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// lbPar12
+			// 
+			this.lbPar12.Dock = DockStyle.Fill;
+			this.lbPar12.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar12.Location = new Point(3, 299);
+			this.lbPar12.Name = "lbPar12";
+			this.lbPar12.Size = new Size(331, 26);
+			this.lbPar12.TabIndex = 31;
+			this.lbPar12.Text = "Zielparameter Strommoment";
+			this.lbPar12.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// lbPar13
+			// 
+			this.lbPar13.Dock = DockStyle.Fill;
+			this.lbPar13.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar13.Location = new Point(3, 325);
+			this.lbPar13.Name = "lbPar13";
+			this.lbPar13.Size = new Size(331, 26);
+			this.lbPar13.TabIndex = 32;
+			this.lbPar13.Text = "Schwellmoment";
+			this.lbPar13.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// lbPar14
+			// 
+			this.lbPar14.Dock = DockStyle.Fill;
+			this.lbPar14.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar14.Location = new Point(3, 351);
+			this.lbPar14.Name = "lbPar14";
+			this.lbPar14.Size = new Size(331, 26);
+			this.lbPar14.TabIndex = 33;
+			this.lbPar14.Text = "Minimaler Winkel";
+			this.lbPar14.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// nE9
+			// 
+			this.nE9.DecimalNum = 2;
+			this.nE9.Dock = DockStyle.Fill;
+			this.nE9.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.nE9.ForeColor = SystemColors.ControlText;
+			this.nE9.Location = new Point(340, 211);
+			this.nE9.MaxValue = 0F;
+			this.nE9.MinValue = 0F;
+			this.nE9.Name = "nE9";
+			this.nE9.Size = new Size(128, 26);
+			this.nE9.TabIndex = 34;
+			this.nE9.Text = "0,00";
+			this.nE9.TextAlign = HorizontalAlignment.Right;
+			this.nE9.Value = 0F;
+			// 
+			// nE11
+			// 
+			this.nE11.DecimalNum = 0;
+			this.nE11.Dock = DockStyle.Fill;
+			this.nE11.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.nE11.ForeColor = SystemColors.ControlText;
+			this.nE11.Location = new Point(340, 276);
+			this.nE11.MaxValue = 6000F;
+			this.nE11.MinValue = 0F;
+			this.nE11.Name = "nE11";
+			this.nE11.Size = new Size(128, 26);
+			this.nE11.TabIndex = 35;
+			this.nE11.Text = "0";
+			this.nE11.TextAlign = HorizontalAlignment.Right;
+			this.nE11.Value = 0F;
+			// 
+			// nE12
+			// 
+			this.nE12.DecimalNum = 2;
+			this.nE12.Dock = DockStyle.Fill;
+			this.nE12.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.nE12.ForeColor = SystemColors.ControlText;
+			this.nE12.Location = new Point(340, 302);
+			this.nE12.MaxValue = 30F;
+			this.nE12.MinValue = 0F;
+			this.nE12.Name = "nE12";
+			this.nE12.Size = new Size(128, 26);
+			this.nE12.TabIndex = 36;
+			this.nE12.Text = "0,00";
+			this.nE12.TextAlign = HorizontalAlignment.Right;
+			this.nE12.Value = 0F;
+			// 
+			// nE13
+			// 
+			this.nE13.DecimalNum = 2;
+			this.nE13.Dock = DockStyle.Fill;
+			this.nE13.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.nE13.ForeColor = SystemColors.ControlText;
+			this.nE13.Location = new Point(340, 328);
+			this.nE13.MaxValue = 30F;
+			this.nE13.MinValue = -5F;
+			this.nE13.Name = "nE13";
+			this.nE13.Size = new Size(128, 26);
+			this.nE13.TabIndex = 37;
+			this.nE13.Text = "0,00";
+			this.nE13.TextAlign = HorizontalAlignment.Right;
+			this.nE13.Value = 0F;
+			// 
+			// nE14
+			// 
+			this.nE14.DecimalNum = 0;
+			this.nE14.Dock = DockStyle.Fill;
+			this.nE14.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.nE14.ForeColor = SystemColors.ControlText;
+			this.nE14.Location = new Point(340, 354);
+			this.nE14.MaxValue = 36000F;
+			this.nE14.MinValue = 0F;
+			this.nE14.Name = "nE14";
+			this.nE14.Size = new Size(128, 26);
+			this.nE14.TabIndex = 38;
+			this.nE14.Text = "0";
+			this.nE14.TextAlign = HorizontalAlignment.Right;
+			this.nE14.Value = 0F;
+			// 
+			// lbUnit9
+			// 
+			this.lbUnit9.Dock = DockStyle.Fill;
+			this.lbUnit9.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbUnit9.Location = new Point(474, 208);
+			this.lbUnit9.Name = "lbUnit9";
+			this.lbUnit9.Size = new Size(197, 26);
+			this.lbUnit9.TabIndex = 39;
+			this.lbUnit9.Text = "s";
+			this.lbUnit9.TextAlign = ContentAlignment.MiddleLeft;
+			// 
+			// lbUnit11
+			// 
+			this.lbUnit11.Dock = DockStyle.Fill;
+			this.lbUnit11.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbUnit11.Location = new Point(474, 273);
+			this.lbUnit11.Name = "lbUnit11";
+			this.lbUnit11.Size = new Size(197, 26);
+			this.lbUnit11.TabIndex = 40;
+			this.lbUnit11.Text = "U/min";
+			this.lbUnit11.TextAlign = ContentAlignment.MiddleLeft;
+			// 
+			// lbUnit12
+			// 
+			this.lbUnit12.Dock = DockStyle.Fill;
+			this.lbUnit12.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbUnit12.Location = new Point(474, 299);
+			this.lbUnit12.Name = "lbUnit12";
+			this.lbUnit12.Size = new Size(197, 26);
+			this.lbUnit12.TabIndex = 41;
+			this.lbUnit12.TextAlign = ContentAlignment.MiddleLeft;
+			// 
+			// lbUnit13
+			// 
+			this.lbUnit13.Dock = DockStyle.Fill;
+			this.lbUnit13.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbUnit13.Location = new Point(474, 325);
+			this.lbUnit13.Name = "lbUnit13";
+			this.lbUnit13.Size = new Size(197, 26);
+			this.lbUnit13.TabIndex = 42;
+			this.lbUnit13.TextAlign = ContentAlignment.MiddleLeft;
+			// 
+			// lbUnit14
+			// 
+			this.lbUnit14.Dock = DockStyle.Fill;
+			this.lbUnit14.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbUnit14.Location = new Point(474, 351);
+			this.lbUnit14.Name = "lbUnit14";
+			this.lbUnit14.Size = new Size(197, 26);
+			this.lbUnit14.TabIndex = 43;
+			this.lbUnit14.Text = "°";
+			this.lbUnit14.TextAlign = ContentAlignment.MiddleLeft;
+			// 
+			// lbUnit15
+			// 
+			this.lbUnit15.Dock = DockStyle.Fill;
+			this.lbUnit15.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbUnit15.Location = new Point(474, 377);
+			this.lbUnit15.Name = "lbUnit15";
+			this.lbUnit15.Size = new Size(197, 26);
+			this.lbUnit15.TabIndex = 44;
+			this.lbUnit15.Text = "°";
+			this.lbUnit15.TextAlign = ContentAlignment.MiddleLeft;
+			// 
+			// lbUnit16
+			// 
+			this.lbUnit16.Dock = DockStyle.Fill;
+			this.lbUnit16.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbUnit16.Location = new Point(474, 403);
+			this.lbUnit16.Name = "lbUnit16";
+			this.lbUnit16.Size = new Size(197, 26);
+			this.lbUnit16.TabIndex = 45;
+			this.lbUnit16.Text = "s";
+			this.lbUnit16.TextAlign = ContentAlignment.MiddleLeft;
+			// 
+			// lbUnit17
+			// 
+			this.lbUnit17.Dock = DockStyle.Fill;
+			this.lbUnit17.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbUnit17.Location = new Point(474, 429);
+			this.lbUnit17.Name = "lbUnit17";
+			this.lbUnit17.Size = new Size(197, 26);
+			this.lbUnit17.TabIndex = 46;
+			this.lbUnit17.Text = "mm";
+			this.lbUnit17.TextAlign = ContentAlignment.MiddleLeft;
+			// 
+			// lbUnit18
+			// 
+			this.lbUnit18.Dock = DockStyle.Fill;
+			this.lbUnit18.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbUnit18.Location = new Point(474, 455);
+			this.lbUnit18.Name = "lbUnit18";
+			this.lbUnit18.Size = new Size(197, 26);
+			this.lbUnit18.TabIndex = 47;
+			this.lbUnit18.Text = "mm";
+			this.lbUnit18.TextAlign = ContentAlignment.MiddleLeft;
+			// 
+			// nE15
+			// 
+			this.nE15.DecimalNum = 0;
+			this.nE15.Dock = DockStyle.Fill;
+			this.nE15.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.nE15.ForeColor = SystemColors.ControlText;
+			this.nE15.Location = new Point(340, 380);
+			this.nE15.MaxValue = 36000F;
+			this.nE15.MinValue = 0F;
+			this.nE15.Name = "nE15";
+			this.nE15.Size = new Size(128, 26);
+			this.nE15.TabIndex = 48;
+			this.nE15.Text = "0";
+			this.nE15.TextAlign = HorizontalAlignment.Right;
+			this.nE15.Value = 0F;
+			// 
+			// nE16
+			// 
+			this.nE16.DecimalNum = 2;
+			this.nE16.Dock = DockStyle.Fill;
+			this.nE16.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.nE16.ForeColor = SystemColors.ControlText;
+			this.nE16.Location = new Point(340, 406);
+			this.nE16.MaxValue = 0F;
+			this.nE16.MinValue = 0F;
+			this.nE16.Name = "nE16";
+			this.nE16.Size = new Size(128, 26);
+			this.nE16.TabIndex = 49;
+			this.nE16.Text = "0,00";
+			this.nE16.TextAlign = HorizontalAlignment.Right;
+			this.nE16.Value = 0F;
+			// 
+			// nE17
+			// 
+			this.nE17.DecimalNum = 1;
+			this.nE17.Dock = DockStyle.Fill;
+			this.nE17.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.nE17.ForeColor = SystemColors.ControlText;
+			this.nE17.Location = new Point(340, 432);
+			this.nE17.MaxValue = 200F;
+			this.nE17.MinValue = 0F;
+			this.nE17.Name = "nE17";
+			this.nE17.Size = new Size(128, 26);
+			this.nE17.TabIndex = 50;
+			this.nE17.Text = "0,0";
+			this.nE17.TextAlign = HorizontalAlignment.Right;
+			this.nE17.Value = 0F;
+			// 
+			// lbPar15
+			// 
+			this.lbPar15.Dock = DockStyle.Fill;
+			this.lbPar15.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar15.Location = new Point(3, 377);
+			this.lbPar15.Name = "lbPar15";
+			this.lbPar15.Size = new Size(331, 26);
+			this.lbPar15.TabIndex = 52;
+			this.lbPar15.Text = "Maximaler Winkel";
+			this.lbPar15.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// lbPar16
+			// 
+			this.lbPar16.Dock = DockStyle.Fill;
+			this.lbPar16.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar16.Location = new Point(3, 403);
+			this.lbPar16.Name = "lbPar16";
+			this.lbPar16.Size = new Size(331, 26);
+			this.lbPar16.TabIndex = 53;
+			this.lbPar16.Text = "Maximale Stufenzeit";
+			this.lbPar16.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// lbPar17
+			// 
+			this.lbPar17.Dock = DockStyle.Fill;
+			this.lbPar17.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar17.Location = new Point(3, 429);
+			this.lbPar17.Name = "lbPar17";
+			this.lbPar17.Size = new Size(331, 26);
+			this.lbPar17.TabIndex = 54;
+			this.lbPar17.Text = "Minimale analoge Tiefe";
+			this.lbPar17.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// lbPar18
+			// 
+			this.lbPar18.Dock = DockStyle.Fill;
+			this.lbPar18.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar18.Location = new Point(3, 455);
+			this.lbPar18.Name = "lbPar18";
+			this.lbPar18.Size = new Size(331, 26);
+			this.lbPar18.TabIndex = 55;
+			this.lbPar18.Text = "Maximale analoge Tiefe";
+			this.lbPar18.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// nE18
+			// 
+			this.nE18.DecimalNum = 1;
+			this.nE18.Dock = DockStyle.Fill;
+			this.nE18.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.nE18.ForeColor = SystemColors.ControlText;
+			this.nE18.Location = new Point(340, 458);
+			this.nE18.MaxValue = 200F;
+			this.nE18.MinValue = 0F;
+			this.nE18.Name = "nE18";
+			this.nE18.Size = new Size(128, 26);
+			this.nE18.TabIndex = 57;
+			this.nE18.Text = "0,0";
+			this.nE18.TextAlign = HorizontalAlignment.Right;
+			this.nE18.Value = 0F;
+			// 
+			// lbPar10
+			// 
+			this.lbPar10.Dock = DockStyle.Fill;
+			this.lbPar10.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar10.Location = new Point(3, 234);
+			this.lbPar10.Name = "lbPar10";
+			this.lbPar10.Size = new Size(331, 26);
+			this.lbPar10.TabIndex = 59;
+			this.lbPar10.Text = "Maximale Stufenzeit";
+			this.lbPar10.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// nE10
+			// 
+			this.nE10.DecimalNum = 0;
+			this.nE10.Dock = DockStyle.Fill;
+			this.nE10.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.nE10.ForeColor = SystemColors.ControlText;
+			this.nE10.Location = new Point(340, 237);
+			this.nE10.MaxValue = 36000F;
+			this.nE10.MinValue = 0F;
+			this.nE10.Name = "nE10";
+			this.nE10.Size = new Size(128, 26);
+			this.nE10.TabIndex = 60;
+			this.nE10.Text = "0";
+			this.nE10.TextAlign = HorizontalAlignment.Right;
+			this.nE10.Value = 0F;
+			// 
+			// lbUnit10
+			// 
+			this.lbUnit10.Dock = DockStyle.Fill;
+			this.lbUnit10.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbUnit10.Location = new Point(474, 234);
+			this.lbUnit10.Name = "lbUnit10";
+			this.lbUnit10.Size = new Size(197, 26);
+			this.lbUnit10.TabIndex = 61;
+			this.lbUnit10.Text = "s";
+			this.lbUnit10.TextAlign = ContentAlignment.MiddleLeft;
+			// 
+			// cBTM2
+			// 
+			this.cBTM2.Dock = DockStyle.Fill;
+			this.cBTM2.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.cBTM2.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.cBTM2.FormattingEnabled = true;
+			this.cBTM2.Location = new Point(339, 483);
+			this.cBTM2.Margin = new Padding(2);
+			this.cBTM2.MaxDropDownItems = 3;
+			this.cBTM2.Name = "cBTM2";
+			this.cBTM2.Size = new Size(130, 28);
+			this.cBTM2.TabIndex = 62;
+			// 
+			// lbPar19
+			// 
+			this.lbPar19.Dock = DockStyle.Fill;
+			this.lbPar19.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lbPar19.Location = new Point(3, 481);
+			this.lbPar19.Name = "lbPar19";
+			this.lbPar19.Size = new Size(331, 26);
+			this.lbPar19.TabIndex = 63;
+			this.lbPar19.Text = "Tiefenüberwachung mit TM2";
+			this.lbPar19.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// lbDiagType
+			// 
+			this.lbDiagType.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.lbDiagType.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.lbDiagType.Location = new Point(287, 7);
+			this.lbDiagType.Name = "lbDiagType";
+			this.lbDiagType.Size = new Size(402, 30);
+			this.lbDiagType.TabIndex = 4;
+			this.lbDiagType.Text = "Program Number:";
+			this.lbDiagType.TextAlign = ContentAlignment.MiddleRight;
+			// 
+			// pnMenu
+			// 
+			this.pnMenu.Controls.Add(this.bt8);
+			this.pnMenu.Controls.Add(this.bt7);
+			this.pnMenu.Controls.Add(this.bt6);
+			this.pnMenu.Controls.Add(this.bt5);
+			this.pnMenu.Controls.Add(this.bt4);
+			this.pnMenu.Controls.Add(this.bt3);
+			this.pnMenu.Controls.Add(this.bt1);
+			this.pnMenu.Controls.Add(this.bt2);
+			this.pnMenu.Dock = DockStyle.Right;
+			this.pnMenu.Location = new Point(710, 0);
+			this.pnMenu.Name = "pnMenu";
+			this.pnMenu.Size = new Size(90, 600);
+			this.pnMenu.TabIndex = 11;
+			// 
+			// bt8
+			// 
+			this.bt8.Location = new Point(3, 521);
+			this.bt8.Name = "bt8";
+			this.bt8.Size = new Size(84, 72);
+			this.bt8.TabIndex = 3;
+			this.bt8.Text = "Discard and Back";
+			this.bt8.Click += new EventHandler(this.toolStripButton3_Click);
+			// 
+			// bt7
+			// 
+			this.bt7.Enabled = false;
+			this.bt7.Location = new Point(3, 447);
+			this.bt7.Name = "bt7";
+			this.bt7.Size = new Size(84, 72);
+			this.bt7.TabIndex = 7;
+			// 
+			// bt6
+			// 
+			this.bt6.Enabled = false;
+			this.bt6.Location = new Point(3, 373);
+			this.bt6.Name = "bt6";
+			this.bt6.Size = new Size(84, 72);
+			this.bt6.TabIndex = 6;
+			// 
+			// bt5
+			// 
+			this.bt5.Enabled = false;
+			this.bt5.Location = new Point(3, 299);
+			this.bt5.Name = "bt5";
+			this.bt5.Size = new Size(84, 72);
+			this.bt5.TabIndex = 5;
+			// 
+			// bt4
+			// 
+			this.bt4.Enabled = false;
+			this.bt4.Location = new Point(3, 225);
+			this.bt4.Name = "bt4";
+			this.bt4.Size = new Size(84, 72);
+			this.bt4.TabIndex = 4;
+			// 
+			// bt3
+			// 
+			this.bt3.Enabled = false;
+			this.bt3.Location = new Point(3, 151);
+			this.bt3.Name = "bt3";
+			this.bt3.Size = new Size(84, 72);
+			this.bt3.TabIndex = 2;
+			// 
+			// bt1
+			// 
+			this.bt1.Location = new Point(3, 3);
+			this.bt1.Name = "bt1";
+			this.bt1.Size = new Size(84, 72);
+			this.bt1.TabIndex = 1;
+			this.bt1.Text = "Store and Back";
+			this.bt1.Click += new EventHandler(this.toolStripButton1_Click);
+			// 
+			// bt2
+			// 
+			this.bt2.Enabled = false;
+			this.bt2.Location = new Point(3, 77);
+			this.bt2.Name = "bt2";
+			this.bt2.Size = new Size(84, 72);
+			this.bt2.TabIndex = 0;
+			// 
+			// Diag2Form
+			// 
+			this.AutoScaleDimensions = new SizeF(6F, 13F);
+			this.AutoScaleMode = AutoScaleMode.Font;
+			this.ClientSize = new Size(800, 600);
+			this.ControlBox = false;
+			this.Controls.Add(this.pnMenu);
+			this.Controls.Add(this.lbDiagType);
+			this.Controls.Add(this.groupBoxSystem);
+			this.Controls.Add(this.labelCaption);
+			this.FormBorderStyle = FormBorderStyle.None;
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "Diag2Form";
+			this.ShowIcon = false;
+			this.Text = "SystemSettingsForm";
+			this.Activated += new EventHandler(this.ProgramSettingsForm_Activated);
+			this.Load += new EventHandler(this.ProgramSettingsForm_Load);
+			this.groupBoxSystem.ResumeLayout(false);
+			this.tableLayoutPanel2.ResumeLayout(false);
+			this.tableLayoutPanel2.PerformLayout();
+			this.pnMenu.ResumeLayout(false);
+			this.ResumeLayout(false);
+		}
+		#endregion
+	}
+}

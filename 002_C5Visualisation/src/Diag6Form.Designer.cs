@@ -1,0 +1,750 @@
+namespace C5_Visualisation
+{
+    partial class Diag6Form
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.labelCaption = new System.Windows.Forms.Label();
+            this.groupBoxSystem = new System.Windows.Forms.GroupBox();
+            this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
+            this.tBProgName = new System.Windows.Forms.TextBox();
+            this.lbPar1 = new System.Windows.Forms.Label();
+            this.lbPar2 = new System.Windows.Forms.Label();
+            this.lbUnit5 = new System.Windows.Forms.Label();
+            this.lbUnit2 = new System.Windows.Forms.Label();
+            this.lbUnit4 = new System.Windows.Forms.Label();
+            this.lbPar3 = new System.Windows.Forms.Label();
+            this.lbUnit3 = new System.Windows.Forms.Label();
+            this.lbPar4 = new System.Windows.Forms.Label();
+            this.lbPar5 = new System.Windows.Forms.Label();
+            this.lbUnit6 = new System.Windows.Forms.Label();
+            this.lbPar6 = new System.Windows.Forms.Label();
+            this.lbPar7 = new System.Windows.Forms.Label();
+            this.lbUnit7 = new System.Windows.Forms.Label();
+            this.nE2 = new Visualisation.NumberEdit1();
+            this.nE3 = new Visualisation.NumberEdit1();
+            this.nE4 = new Visualisation.NumberEdit1();
+            this.nE5 = new Visualisation.NumberEdit1();
+            this.nE6 = new Visualisation.NumberEdit1();
+            this.nE7 = new Visualisation.NumberEdit1();
+            this.lbPar8 = new System.Windows.Forms.Label();
+            this.nE8 = new Visualisation.NumberEdit1();
+            this.lbUnit8 = new System.Windows.Forms.Label();
+            this.lbPar9 = new System.Windows.Forms.Label();
+            this.nE9 = new Visualisation.NumberEdit1();
+            this.lbUnit9 = new System.Windows.Forms.Label();
+            this.lbPar10 = new System.Windows.Forms.Label();
+            this.nE10 = new Visualisation.NumberEdit1();
+            this.lbUnit10 = new System.Windows.Forms.Label();
+            this.nE11 = new Visualisation.NumberEdit1();
+            this.lbUnit11 = new System.Windows.Forms.Label();
+            this.lbPar11 = new System.Windows.Forms.Label();
+            this.lbPar12 = new System.Windows.Forms.Label();
+            this.cBTM1 = new System.Windows.Forms.ComboBox();
+            this.lbDiagType = new System.Windows.Forms.Label();
+            this.pnMenu = new System.Windows.Forms.Panel();
+            this.bt8 = new System.Windows.Forms.Button();
+            this.bt7 = new System.Windows.Forms.Button();
+            this.bt6 = new System.Windows.Forms.Button();
+            this.bt5 = new System.Windows.Forms.Button();
+            this.bt4 = new System.Windows.Forms.Button();
+            this.bt3 = new System.Windows.Forms.Button();
+            this.bt1 = new System.Windows.Forms.Button();
+            this.bt2 = new System.Windows.Forms.Button();
+            this.groupBoxSystem.SuspendLayout();
+            this.tableLayoutPanel2.SuspendLayout();
+            this.pnMenu.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // labelCaption
+            // 
+            this.labelCaption.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelCaption.Location = new System.Drawing.Point(12, 7);
+            this.labelCaption.Name = "labelCaption";
+            this.labelCaption.Size = new System.Drawing.Size(201, 30);
+            this.labelCaption.TabIndex = 2;
+            this.labelCaption.Text = "Programs";
+            // 
+            // groupBoxSystem
+            // 
+            this.groupBoxSystem.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.groupBoxSystem.Controls.Add(this.tableLayoutPanel2);
+            this.groupBoxSystem.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBoxSystem.Location = new System.Drawing.Point(12, 44);
+            this.groupBoxSystem.Name = "groupBoxSystem";
+            this.groupBoxSystem.Size = new System.Drawing.Size(680, 556);
+            this.groupBoxSystem.TabIndex = 3;
+            this.groupBoxSystem.TabStop = false;
+            // 
+            // tableLayoutPanel2
+            // 
+            this.tableLayoutPanel2.ColumnCount = 3;
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 30F));
+            this.tableLayoutPanel2.Controls.Add(this.tBProgName, 1, 0);
+            this.tableLayoutPanel2.Controls.Add(this.lbPar1, 0, 0);
+            this.tableLayoutPanel2.Controls.Add(this.lbPar2, 0, 1);
+            this.tableLayoutPanel2.Controls.Add(this.lbUnit5, 2, 4);
+            this.tableLayoutPanel2.Controls.Add(this.lbUnit2, 2, 1);
+            this.tableLayoutPanel2.Controls.Add(this.lbUnit4, 2, 3);
+            this.tableLayoutPanel2.Controls.Add(this.lbPar3, 0, 2);
+            this.tableLayoutPanel2.Controls.Add(this.lbUnit3, 2, 2);
+            this.tableLayoutPanel2.Controls.Add(this.lbPar4, 0, 3);
+            this.tableLayoutPanel2.Controls.Add(this.lbPar5, 0, 4);
+            this.tableLayoutPanel2.Controls.Add(this.lbUnit6, 2, 5);
+            this.tableLayoutPanel2.Controls.Add(this.lbPar6, 0, 5);
+            this.tableLayoutPanel2.Controls.Add(this.lbPar7, 0, 6);
+            this.tableLayoutPanel2.Controls.Add(this.lbUnit7, 2, 6);
+            this.tableLayoutPanel2.Controls.Add(this.nE2, 1, 1);
+            this.tableLayoutPanel2.Controls.Add(this.nE3, 1, 2);
+            this.tableLayoutPanel2.Controls.Add(this.nE4, 1, 3);
+            this.tableLayoutPanel2.Controls.Add(this.nE5, 1, 4);
+            this.tableLayoutPanel2.Controls.Add(this.nE6, 1, 5);
+            this.tableLayoutPanel2.Controls.Add(this.nE7, 1, 6);
+            this.tableLayoutPanel2.Controls.Add(this.lbPar8, 0, 7);
+            this.tableLayoutPanel2.Controls.Add(this.nE8, 1, 7);
+            this.tableLayoutPanel2.Controls.Add(this.lbUnit8, 2, 7);
+            this.tableLayoutPanel2.Controls.Add(this.lbPar9, 0, 8);
+            this.tableLayoutPanel2.Controls.Add(this.nE9, 1, 8);
+            this.tableLayoutPanel2.Controls.Add(this.lbUnit9, 2, 8);
+            this.tableLayoutPanel2.Controls.Add(this.lbPar10, 0, 9);
+            this.tableLayoutPanel2.Controls.Add(this.nE10, 1, 9);
+            this.tableLayoutPanel2.Controls.Add(this.lbUnit10, 2, 9);
+            this.tableLayoutPanel2.Controls.Add(this.nE11, 1, 10);
+            this.tableLayoutPanel2.Controls.Add(this.lbUnit11, 2, 10);
+            this.tableLayoutPanel2.Controls.Add(this.lbPar11, 0, 10);
+            this.tableLayoutPanel2.Controls.Add(this.lbPar12, 0, 11);
+            this.tableLayoutPanel2.Controls.Add(this.cBTM1, 1, 11);
+            this.tableLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel2.Location = new System.Drawing.Point(3, 22);
+            this.tableLayoutPanel2.Name = "tableLayoutPanel2";
+            this.tableLayoutPanel2.RowCount = 21;
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.Size = new System.Drawing.Size(674, 531);
+            this.tableLayoutPanel2.TabIndex = 3;
+            // 
+            // tBProgName
+            // 
+            this.tableLayoutPanel2.SetColumnSpan(this.tBProgName, 2);
+            this.tBProgName.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tBProgName.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tBProgName.Location = new System.Drawing.Point(340, 3);
+            this.tBProgName.MaxLength = 32;
+            this.tBProgName.Name = "tBProgName";
+            this.tBProgName.Size = new System.Drawing.Size(331, 26);
+            this.tBProgName.TabIndex = 13;
+            // 
+            // lbPar1
+            // 
+            this.lbPar1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbPar1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbPar1.Location = new System.Drawing.Point(3, 0);
+            this.lbPar1.Name = "lbPar1";
+            this.lbPar1.Size = new System.Drawing.Size(331, 26);
+            this.lbPar1.TabIndex = 6;
+            this.lbPar1.Text = "Program Name:";
+            this.lbPar1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lbPar2
+            // 
+            this.lbPar2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbPar2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbPar2.Location = new System.Drawing.Point(3, 26);
+            this.lbPar2.Name = "lbPar2";
+            this.lbPar2.Size = new System.Drawing.Size(331, 26);
+            this.lbPar2.TabIndex = 0;
+            this.lbPar2.Text = "Strommoment Korrekturfaktor";
+            this.lbPar2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lbUnit5
+            // 
+            this.lbUnit5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbUnit5.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbUnit5.Location = new System.Drawing.Point(474, 104);
+            this.lbUnit5.Name = "lbUnit5";
+            this.lbUnit5.Size = new System.Drawing.Size(197, 26);
+            this.lbUnit5.TabIndex = 9;
+            this.lbUnit5.Text = "°";
+            this.lbUnit5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lbUnit2
+            // 
+            this.lbUnit2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbUnit2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbUnit2.Location = new System.Drawing.Point(474, 26);
+            this.lbUnit2.Name = "lbUnit2";
+            this.lbUnit2.Size = new System.Drawing.Size(197, 26);
+            this.lbUnit2.TabIndex = 2;
+            this.lbUnit2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lbUnit4
+            // 
+            this.lbUnit4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbUnit4.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbUnit4.Location = new System.Drawing.Point(474, 78);
+            this.lbUnit4.Name = "lbUnit4";
+            this.lbUnit4.Size = new System.Drawing.Size(197, 26);
+            this.lbUnit4.TabIndex = 8;
+            this.lbUnit4.Text = "s";
+            this.lbUnit4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lbPar3
+            // 
+            this.lbPar3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbPar3.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbPar3.Location = new System.Drawing.Point(3, 52);
+            this.lbPar3.Name = "lbPar3";
+            this.lbPar3.Size = new System.Drawing.Size(331, 26);
+            this.lbPar3.TabIndex = 3;
+            this.lbPar3.Text = "Drehzahl";
+            this.lbPar3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lbUnit3
+            // 
+            this.lbUnit3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbUnit3.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbUnit3.Location = new System.Drawing.Point(474, 52);
+            this.lbUnit3.Name = "lbUnit3";
+            this.lbUnit3.Size = new System.Drawing.Size(197, 26);
+            this.lbUnit3.TabIndex = 7;
+            this.lbUnit3.Text = "U/min";
+            this.lbUnit3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lbPar4
+            // 
+            this.lbPar4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbPar4.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbPar4.Location = new System.Drawing.Point(3, 78);
+            this.lbPar4.Name = "lbPar4";
+            this.lbPar4.Size = new System.Drawing.Size(331, 26);
+            this.lbPar4.TabIndex = 4;
+            this.lbPar4.Text = "Steigung für Drehzahländerung";
+            this.lbPar4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lbPar5
+            // 
+            this.lbPar5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbPar5.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbPar5.Location = new System.Drawing.Point(3, 104);
+            this.lbPar5.Name = "lbPar5";
+            this.lbPar5.Size = new System.Drawing.Size(331, 26);
+            this.lbPar5.TabIndex = 5;
+            this.lbPar5.Text = "Zielparameter Winkel";
+            this.lbPar5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lbUnit6
+            // 
+            this.lbUnit6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbUnit6.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbUnit6.Location = new System.Drawing.Point(474, 130);
+            this.lbUnit6.Name = "lbUnit6";
+            this.lbUnit6.Size = new System.Drawing.Size(197, 26);
+            this.lbUnit6.TabIndex = 16;
+            this.lbUnit6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lbPar6
+            // 
+            this.lbPar6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbPar6.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbPar6.Location = new System.Drawing.Point(3, 130);
+            this.lbPar6.Name = "lbPar6";
+            this.lbPar6.Size = new System.Drawing.Size(331, 26);
+            this.lbPar6.TabIndex = 14;
+            this.lbPar6.Text = "Schwellmoment für Start Winkelmessung";
+            this.lbPar6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lbPar7
+            // 
+            this.lbPar7.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbPar7.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbPar7.Location = new System.Drawing.Point(3, 156);
+            this.lbPar7.Name = "lbPar7";
+            this.lbPar7.Size = new System.Drawing.Size(331, 26);
+            this.lbPar7.TabIndex = 17;
+            this.lbPar7.Text = "Minimales Strommoment";
+            this.lbPar7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lbUnit7
+            // 
+            this.lbUnit7.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbUnit7.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbUnit7.Location = new System.Drawing.Point(474, 156);
+            this.lbUnit7.Name = "lbUnit7";
+            this.lbUnit7.Size = new System.Drawing.Size(197, 26);
+            this.lbUnit7.TabIndex = 19;
+            this.lbUnit7.Text = " ";
+            this.lbUnit7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nE2
+            // 
+            this.nE2.DecimalNum = 2;
+            this.nE2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.nE2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.nE2.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.nE2.Location = new System.Drawing.Point(340, 29);
+            this.nE2.MaxValue = 0F;
+            this.nE2.MinValue = 0F;
+            this.nE2.Name = "nE2";
+            this.nE2.Size = new System.Drawing.Size(128, 26);
+            this.nE2.TabIndex = 20;
+            this.nE2.Text = "0,00";
+            this.nE2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nE2.Value = 0F;
+            this.nE2.TextChanged += new System.EventHandler(this.numberEditAdvanceSpeed_TextChanged);
+            // 
+            // nE3
+            // 
+            this.nE3.DecimalNum = 0;
+            this.nE3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.nE3.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.nE3.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.nE3.Location = new System.Drawing.Point(340, 55);
+            this.nE3.MaxValue = 6000F;
+            this.nE3.MinValue = 0F;
+            this.nE3.Name = "nE3";
+            this.nE3.Size = new System.Drawing.Size(128, 26);
+            this.nE3.TabIndex = 21;
+            this.nE3.Text = "0";
+            this.nE3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nE3.Value = 0F;
+            // 
+            // nE4
+            // 
+            this.nE4.DecimalNum = 1;
+            this.nE4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.nE4.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.nE4.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.nE4.Location = new System.Drawing.Point(340, 81);
+            this.nE4.MaxValue = 3F;
+            this.nE4.MinValue = 0F;
+            this.nE4.Name = "nE4";
+            this.nE4.Size = new System.Drawing.Size(128, 26);
+            this.nE4.TabIndex = 22;
+            this.nE4.Text = "0,0";
+            this.nE4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nE4.Value = 0F;
+            // 
+            // nE5
+            // 
+            this.nE5.DecimalNum = 1;
+            this.nE5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.nE5.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.nE5.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.nE5.Location = new System.Drawing.Point(340, 107);
+            this.nE5.MaxValue = 200F;
+            this.nE5.MinValue = 0F;
+            this.nE5.Name = "nE5";
+            this.nE5.Size = new System.Drawing.Size(128, 26);
+            this.nE5.TabIndex = 23;
+            this.nE5.Text = "0,0";
+            this.nE5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nE5.Value = 0F;
+            // 
+            // nE6
+            // 
+            this.nE6.DecimalNum = 2;
+            this.nE6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.nE6.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.nE6.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.nE6.Location = new System.Drawing.Point(340, 133);
+            this.nE6.MaxValue = 30F;
+            this.nE6.MinValue = -5F;
+            this.nE6.Name = "nE6";
+            this.nE6.Size = new System.Drawing.Size(128, 26);
+            this.nE6.TabIndex = 24;
+            this.nE6.Text = "0,00";
+            this.nE6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nE6.Value = 0F;
+            // 
+            // nE7
+            // 
+            this.nE7.DecimalNum = 2;
+            this.nE7.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.nE7.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.nE7.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.nE7.Location = new System.Drawing.Point(340, 159);
+            this.nE7.MaxValue = 30F;
+            this.nE7.MinValue = 0F;
+            this.nE7.Name = "nE7";
+            this.nE7.Size = new System.Drawing.Size(128, 26);
+            this.nE7.TabIndex = 25;
+            this.nE7.Text = "0,00";
+            this.nE7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nE7.Value = 0F;
+            // 
+            // lbPar8
+            // 
+            this.lbPar8.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbPar8.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbPar8.Location = new System.Drawing.Point(3, 182);
+            this.lbPar8.Name = "lbPar8";
+            this.lbPar8.Size = new System.Drawing.Size(331, 26);
+            this.lbPar8.TabIndex = 26;
+            this.lbPar8.Text = "Maximales Strommoment";
+            this.lbPar8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // nE8
+            // 
+            this.nE8.DecimalNum = 2;
+            this.nE8.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.nE8.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.nE8.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.nE8.Location = new System.Drawing.Point(340, 185);
+            this.nE8.MaxValue = 20F;
+            this.nE8.MinValue = 0F;
+            this.nE8.Name = "nE8";
+            this.nE8.Size = new System.Drawing.Size(128, 26);
+            this.nE8.TabIndex = 27;
+            this.nE8.Text = "0,00";
+            this.nE8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nE8.Value = 0F;
+            // 
+            // lbUnit8
+            // 
+            this.lbUnit8.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbUnit8.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbUnit8.Location = new System.Drawing.Point(474, 182);
+            this.lbUnit8.Name = "lbUnit8";
+            this.lbUnit8.Size = new System.Drawing.Size(197, 26);
+            this.lbUnit8.TabIndex = 28;
+            this.lbUnit8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lbPar9
+            // 
+            this.lbPar9.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbPar9.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbPar9.Location = new System.Drawing.Point(3, 208);
+            this.lbPar9.Name = "lbPar9";
+            this.lbPar9.Size = new System.Drawing.Size(331, 26);
+            this.lbPar9.TabIndex = 29;
+            this.lbPar9.Text = "Maximale Stufenzeit";
+            this.lbPar9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // nE9
+            // 
+            this.nE9.DecimalNum = 2;
+            this.nE9.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.nE9.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.nE9.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.nE9.Location = new System.Drawing.Point(340, 211);
+            this.nE9.MaxValue = 0F;
+            this.nE9.MinValue = 0F;
+            this.nE9.Name = "nE9";
+            this.nE9.Size = new System.Drawing.Size(128, 26);
+            this.nE9.TabIndex = 34;
+            this.nE9.Text = "0,00";
+            this.nE9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nE9.Value = 0F;
+            // 
+            // lbUnit9
+            // 
+            this.lbUnit9.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbUnit9.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbUnit9.Location = new System.Drawing.Point(474, 208);
+            this.lbUnit9.Name = "lbUnit9";
+            this.lbUnit9.Size = new System.Drawing.Size(197, 26);
+            this.lbUnit9.TabIndex = 39;
+            this.lbUnit9.Text = "s";
+            this.lbUnit9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lbPar10
+            // 
+            this.lbPar10.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbPar10.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbPar10.Location = new System.Drawing.Point(3, 234);
+            this.lbPar10.Name = "lbPar10";
+            this.lbPar10.Size = new System.Drawing.Size(331, 26);
+            this.lbPar10.TabIndex = 59;
+            this.lbPar10.Text = "Minimale anloge Tiefe";
+            this.lbPar10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // nE10
+            // 
+            this.nE10.DecimalNum = 0;
+            this.nE10.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.nE10.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.nE10.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.nE10.Location = new System.Drawing.Point(340, 237);
+            this.nE10.MaxValue = 36000F;
+            this.nE10.MinValue = 0F;
+            this.nE10.Name = "nE10";
+            this.nE10.Size = new System.Drawing.Size(128, 26);
+            this.nE10.TabIndex = 60;
+            this.nE10.Text = "0";
+            this.nE10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nE10.Value = 0F;
+            // 
+            // lbUnit10
+            // 
+            this.lbUnit10.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbUnit10.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbUnit10.Location = new System.Drawing.Point(474, 234);
+            this.lbUnit10.Name = "lbUnit10";
+            this.lbUnit10.Size = new System.Drawing.Size(197, 26);
+            this.lbUnit10.TabIndex = 61;
+            this.lbUnit10.Text = "mm";
+            this.lbUnit10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nE11
+            // 
+            this.nE11.DecimalNum = 0;
+            this.nE11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.nE11.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.nE11.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.nE11.Location = new System.Drawing.Point(340, 263);
+            this.nE11.MaxValue = 6000F;
+            this.nE11.MinValue = 0F;
+            this.nE11.Name = "nE11";
+            this.nE11.Size = new System.Drawing.Size(128, 26);
+            this.nE11.TabIndex = 35;
+            this.nE11.Text = "0";
+            this.nE11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nE11.Value = 0F;
+            // 
+            // lbUnit11
+            // 
+            this.lbUnit11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbUnit11.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbUnit11.Location = new System.Drawing.Point(474, 260);
+            this.lbUnit11.Name = "lbUnit11";
+            this.lbUnit11.Size = new System.Drawing.Size(197, 26);
+            this.lbUnit11.TabIndex = 40;
+            this.lbUnit11.Text = "mm";
+            this.lbUnit11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lbPar11
+            // 
+            this.lbPar11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbPar11.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbPar11.Location = new System.Drawing.Point(3, 260);
+            this.lbPar11.Name = "lbPar11";
+            this.lbPar11.Size = new System.Drawing.Size(331, 26);
+            this.lbPar11.TabIndex = 30;
+            this.lbPar11.Text = "maximale analoge Tiefe";
+            this.lbPar11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lbPar12
+            // 
+            this.lbPar12.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbPar12.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbPar12.Location = new System.Drawing.Point(3, 286);
+            this.lbPar12.Name = "lbPar12";
+            this.lbPar12.Size = new System.Drawing.Size(331, 26);
+            this.lbPar12.TabIndex = 63;
+            this.lbPar12.Text = "Tiefenüberwachung mit TM2";
+            this.lbPar12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // cBTM1
+            // 
+            this.cBTM1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.cBTM1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBTM1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cBTM1.FormattingEnabled = true;
+            this.cBTM1.Location = new System.Drawing.Point(339, 288);
+            this.cBTM1.Margin = new System.Windows.Forms.Padding(2);
+            this.cBTM1.MaxDropDownItems = 3;
+            this.cBTM1.Name = "cBTM1";
+            this.cBTM1.Size = new System.Drawing.Size(130, 28);
+            this.cBTM1.TabIndex = 62;
+            // 
+            // lbDiagType
+            // 
+            this.lbDiagType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lbDiagType.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbDiagType.Location = new System.Drawing.Point(287, 7);
+            this.lbDiagType.Name = "lbDiagType";
+            this.lbDiagType.Size = new System.Drawing.Size(402, 30);
+            this.lbDiagType.TabIndex = 4;
+            this.lbDiagType.Text = "Program Number:";
+            this.lbDiagType.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // pnMenu
+            // 
+            this.pnMenu.Controls.Add(this.bt8);
+            this.pnMenu.Controls.Add(this.bt7);
+            this.pnMenu.Controls.Add(this.bt6);
+            this.pnMenu.Controls.Add(this.bt5);
+            this.pnMenu.Controls.Add(this.bt4);
+            this.pnMenu.Controls.Add(this.bt3);
+            this.pnMenu.Controls.Add(this.bt1);
+            this.pnMenu.Controls.Add(this.bt2);
+            this.pnMenu.Dock = System.Windows.Forms.DockStyle.Right;
+            this.pnMenu.Location = new System.Drawing.Point(710, 0);
+            this.pnMenu.Name = "pnMenu";
+            this.pnMenu.Size = new System.Drawing.Size(90, 600);
+            this.pnMenu.TabIndex = 11;
+            // 
+            // bt8
+            // 
+            this.bt8.Location = new System.Drawing.Point(3, 521);
+            this.bt8.Name = "bt8";
+            this.bt8.Size = new System.Drawing.Size(84, 72);
+            this.bt8.TabIndex = 3;
+            this.bt8.Text = "Discard and Back";
+            this.bt8.Click += new System.EventHandler(this.toolStripButton3_Click);
+            // 
+            // bt7
+            // 
+            this.bt7.Enabled = false;
+            this.bt7.Location = new System.Drawing.Point(3, 447);
+            this.bt7.Name = "bt7";
+            this.bt7.Size = new System.Drawing.Size(84, 72);
+            this.bt7.TabIndex = 7;
+            // 
+            // bt6
+            // 
+            this.bt6.Enabled = false;
+            this.bt6.Location = new System.Drawing.Point(3, 373);
+            this.bt6.Name = "bt6";
+            this.bt6.Size = new System.Drawing.Size(84, 72);
+            this.bt6.TabIndex = 6;
+            // 
+            // bt5
+            // 
+            this.bt5.Enabled = false;
+            this.bt5.Location = new System.Drawing.Point(3, 299);
+            this.bt5.Name = "bt5";
+            this.bt5.Size = new System.Drawing.Size(84, 72);
+            this.bt5.TabIndex = 5;
+            // 
+            // bt4
+            // 
+            this.bt4.Enabled = false;
+            this.bt4.Location = new System.Drawing.Point(3, 225);
+            this.bt4.Name = "bt4";
+            this.bt4.Size = new System.Drawing.Size(84, 72);
+            this.bt4.TabIndex = 4;
+            // 
+            // bt3
+            // 
+            this.bt3.Enabled = false;
+            this.bt3.Location = new System.Drawing.Point(3, 151);
+            this.bt3.Name = "bt3";
+            this.bt3.Size = new System.Drawing.Size(84, 72);
+            this.bt3.TabIndex = 2;
+            // 
+            // bt1
+            // 
+            this.bt1.Location = new System.Drawing.Point(3, 3);
+            this.bt1.Name = "bt1";
+            this.bt1.Size = new System.Drawing.Size(84, 72);
+            this.bt1.TabIndex = 1;
+            this.bt1.Text = "Store and Back";
+            this.bt1.Click += new System.EventHandler(this.toolStripButton1_Click);
+            // 
+            // bt2
+            // 
+            this.bt2.Enabled = false;
+            this.bt2.Location = new System.Drawing.Point(3, 77);
+            this.bt2.Name = "bt2";
+            this.bt2.Size = new System.Drawing.Size(84, 72);
+            this.bt2.TabIndex = 0;
+            // 
+            // Diag6Form
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(800, 600);
+            this.ControlBox = false;
+            this.Controls.Add(this.pnMenu);
+            this.Controls.Add(this.lbDiagType);
+            this.Controls.Add(this.groupBoxSystem);
+            this.Controls.Add(this.labelCaption);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "Diag6Form";
+            this.ShowIcon = false;
+            this.Text = "SystemSettingsForm";
+            this.Activated += new System.EventHandler(this.ProgramSettingsForm_Activated);
+            this.Load += new System.EventHandler(this.ProgramSettingsForm_Load);
+            this.groupBoxSystem.ResumeLayout(false);
+            this.tableLayoutPanel2.ResumeLayout(false);
+            this.tableLayoutPanel2.PerformLayout();
+            this.pnMenu.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        private System.Windows.Forms.Label labelCaption;
+        private System.Windows.Forms.GroupBox groupBoxSystem;
+        private System.Windows.Forms.Label lbPar2;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
+        private System.Windows.Forms.Label lbPar3;
+        private System.Windows.Forms.Label lbPar4;
+        private System.Windows.Forms.Label lbPar5;
+        private System.Windows.Forms.Label lbUnit3;
+        private System.Windows.Forms.Label lbUnit4;
+        private System.Windows.Forms.Label lbUnit5;
+        private System.Windows.Forms.Label lbDiagType;
+        private System.Windows.Forms.TextBox tBProgName;
+        private System.Windows.Forms.Label lbPar1;
+        private System.Windows.Forms.Label lbUnit6;
+        private System.Windows.Forms.Label lbPar6;
+        private System.Windows.Forms.Label lbPar7;
+        private System.Windows.Forms.Label lbUnit7;
+        private Visualisation.NumberEdit1 nE2;
+        private Visualisation.NumberEdit1 nE3;
+        private Visualisation.NumberEdit1 nE4;
+        private Visualisation.NumberEdit1 nE5;
+        private Visualisation.NumberEdit1 nE6;
+        private Visualisation.NumberEdit1 nE7;
+        private System.Windows.Forms.Label lbPar8;
+        private Visualisation.NumberEdit1 nE8;
+        private System.Windows.Forms.Label lbUnit8;
+        private System.Windows.Forms.Panel pnMenu;
+        private System.Windows.Forms.Button bt8;
+        private System.Windows.Forms.Button bt7;
+        private System.Windows.Forms.Button bt6;
+        private System.Windows.Forms.Button bt5;
+        private System.Windows.Forms.Button bt4;
+        private System.Windows.Forms.Button bt3;
+        private System.Windows.Forms.Button bt1;
+        private System.Windows.Forms.Button bt2;
+        private System.Windows.Forms.Label lbPar9;
+        private System.Windows.Forms.Label lbPar11;
+        private Visualisation.NumberEdit1 nE9;
+        private Visualisation.NumberEdit1 nE11;
+        private System.Windows.Forms.Label lbUnit9;
+        private System.Windows.Forms.Label lbUnit11;
+        private System.Windows.Forms.Label lbUnit2;
+        private System.Windows.Forms.Label lbPar10;
+        private Visualisation.NumberEdit1 nE10;
+        private System.Windows.Forms.Label lbUnit10;
+        private System.Windows.Forms.ComboBox cBTM1;
+        private System.Windows.Forms.Label lbPar12;
+    }
+}
