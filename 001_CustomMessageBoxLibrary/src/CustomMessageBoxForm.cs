@@ -114,7 +114,8 @@ namespace CustomMessageBoxLibrary
       {
          get
          {
-            return _Font;
+            // The base Form constructor reads Font before any is set.
+            return _Font ?? base.Font;
          }
          set
          {
