@@ -193,7 +193,7 @@ namespace ZenbeRo
 
 
         public static readonly DependencyProperty CustomGraphColorsProperty = DependencyProperty.Register(
-            "CustomGraphColor", typeof(System.Drawing.Color[]), typeof(Graphic), new PropertyMetadata(null, delegate(DependencyObject o, DependencyPropertyChangedEventArgs args)
+            "CustomGraphColors", typeof(System.Drawing.Color[]), typeof(Graphic), new PropertyMetadata(null, delegate(DependencyObject o, DependencyPropertyChangedEventArgs args)
             {
                 Graphic graphWpfControl = (Graphic)o;
                 // The inner control receives its own list built from the array, so later edits to
@@ -381,7 +381,7 @@ namespace ZenbeRo
 
 
         public static readonly DependencyProperty MouseButtonZoomResetProperty = DependencyProperty.Register(
-            "MouseButtonResetZoom", typeof(MouseButtons), typeof(Graphic), new PropertyMetadata(MouseButtons.Right, delegate(DependencyObject o, DependencyPropertyChangedEventArgs args)
+            "MouseButtonZoomReset", typeof(MouseButtons), typeof(Graphic), new PropertyMetadata(MouseButtons.Right, delegate(DependencyObject o, DependencyPropertyChangedEventArgs args)
             {
                 Graphic graphWpfControl = (Graphic)o;
                 if (graphWpfControl != null) graphWpfControl.GraphControl.MouseButtonZoomReset = (MouseButtons)args.NewValue;

@@ -111,7 +111,7 @@ namespace ZenbeRo
         /// Sets Offset on the passed object itself, so the caller's vector is changed too. Unlike
         /// SetOffset, this overload does not reject NaN or infinite offsets.
         /// </summary>
-        public void AddVector(WG_Vector vectorObject, double offset)
+        public void AddVector(WG_Vector vectorObject, double offset = 0)
         {
             if (vectorObject == null) { throw new DatasetObjectException("Vector object is null!"); }
 

@@ -1441,7 +1441,7 @@ namespace ZenbeRo
             cursor.X = valueX;
             cursor.Y = valueY;
             cursor.VectorIndex = -1;
-            _GraphPanels[panelIndex].SetCursor(cursor);
+            _GraphPanels[panelIndex].AddCursor(cursor);
             _GraphPanels[panelIndex].Draw(false);
         }
 
@@ -1451,7 +1451,7 @@ namespace ZenbeRo
         /// <param name="panelIndex">The index of the panel, where the cursor should be set.</param>
         public void AddCursor(int panelIndex, WG_Cursor cursor)
         {
-            _GraphPanels[panelIndex].SetCursor(cursor);
+            _GraphPanels[panelIndex].AddCursor(cursor);
             _GraphPanels[panelIndex].Draw(false);
         }
 
