@@ -6,7 +6,7 @@ namespace WSK2016
     using System.ComponentModel;
     using System.Resources;
 
-    using CustomMessageBox;
+    using CustomMessageBoxLibrary;
 
     using ZenbeRo;
 

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using BralaNix;
-
+using WG_Converter = ZenbeRo.WG_Converter;
 
 using ZenbeRo;
 using CustomMessageBoxLibrary;
@@ -132,7 +132,7 @@ namespace WSK2016
             this.Text = _ResourceManager.GetString("TitleBar_MainForm");
             //-----   Settings for GFX   -----
             _GFXCtrl.Dock = DockStyle.Fill; //Füllt das ganze Formular aus
-            _GFXCtrl.XAxisDisplayStyle = WG_Enumerations.AxisDisplayStyle.Value;
+            _GFXCtrl.XAxisDisplayStyle = WG_Enumerations.AxisDisplayStyle.VectorAndScaleShared;
             if (_IsColorInverted)
             {
                 _ToolStripContainer.TopToolStripPanel.BackColor = System.Drawing.Color.Black;
@@ -163,7 +163,7 @@ namespace WSK2016
             _GFXCtrl.MouseButtonGraphCursor = MouseButtons.Left;
             _GFXCtrl.MouseButtonZoom = MouseButtons.Left;
             _GFXCtrl.MouseButtonZoomReset = MouseButtons.Right;
-            _GFXCtrl.GraphColoringMode = WG_Enumerations.GraphColoringMode.ColorsDefinedAbove;
+            _GFXCtrl.GraphColoringMode = WG_Enumerations.GraphColoringMode.Default;
 
             _GFXCtrl.UserInteraction += UserInteractionEvent;
             _GFXCtrl.Visible = true;
@@ -509,8 +509,9 @@ namespace WSK2016
                 }
 
                 this.Cursor = Cursors.Default;
-                // This runs after the dialog has closed, whatever the user chose there.
-                SwitchCurveRelatedMenuItems(true);
+                // This runs after the dialog has closed; a Cancel there before any data was shown
+                // leaves the curve menus off.
+                SwitchCurveRelatedMenuItems(this._Datasets != null);
             }
         }
 

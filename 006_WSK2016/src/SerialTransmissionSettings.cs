@@ -9,7 +9,7 @@ namespace WSK2016
 
     using WSK2016.Properties;
 
-    using CustomMessageBox;
+    using CustomMessageBoxLibrary;
 
     using ZenbeRo;
 
