@@ -25,6 +25,7 @@ namespace Tests
          foreach (string label in new[] { "No", "Abort" })
          {
             string[] texts = null;
+            bool fit = false;
             EventHandler click = null;
             click = (s, e) =>
             {
@@ -33,11 +34,13 @@ namespace Tests
                Application.Idle -= click;
                Button[] buttons = form.Controls.OfType<Button>().ToArray();
                texts = buttons.Select(b => b.Text).ToArray();
+               fit = buttons.All(b => form.ClientRectangle.Contains(b.Bounds));
                buttons.First(b => b.Text == label).PerformClick();
             };
             Application.Idle += click;
             ButtonReturnValues result = box.Show();
             Assert.Equal(new[] { "Save all", "No", "Abort" }, texts);
+            Assert.True(fit);
             Assert.Equal(label == "No" ? ButtonReturnValues.BTN_NO : ButtonReturnValues.BTN_Cancel, result);
          }
       }

@@ -225,11 +225,10 @@ namespace CustomMessageBoxLibrary
          messageArea = new Size(sizeText.Height, sizeText.Height);
          sizeRequested = this.MeasureString(_Text, _Font, _MaxScreenWidth);
 
-         Rectangle rectScreenClient = this.RectangleToScreen(this.ClientRectangle);
-         // Title bar height and border width come from how far the client area sits inside the
-         // window in screen coordinates.
-         int titleHeight = rectScreenClient.Top - this.Top;
-         int borderWidth = rectScreenClient.Left - this.Left;
+         // Title bar height and border width come from how much larger the window is than its
+         // client area; the window is not placed yet, so its screen position can't tell them.
+         int borderWidth = (this.Width - this.ClientSize.Width) / 2;
+         int titleHeight = this.Height - this.ClientSize.Height - borderWidth;
          int maxButtonWith = _MaxScreenWidth / _Buttons.Count;
          int tempWidth = 0;
          int tempHeight = 0;
