@@ -186,7 +186,7 @@ namespace C5_Visualisation
         /// </summary>
         public void SetLanguageTexts()
         {
-            C5_VARCOMM.Settings.ProgramSetting.strProg P;
+            C5_VARCOMM.C5VarCommData.ProgStruct P;
 
             P = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog];
 
@@ -265,7 +265,7 @@ namespace C5_Visualisation
         /// </summary>
         private void DisplayValues()
         {
-            C5_VARCOMM.Settings.ProgramSetting.strProg P;
+            C5_VARCOMM.C5VarCommData.ProgStruct P;
 
             P = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog];
 

@@ -345,7 +345,7 @@ namespace C5_Visualisation
             }
             // Data is sent only after every visible field passes its range check. Hide keeps the
             // instance so that ShowWindow can reuse it.
-            C5VarComm.SendVarBlock(CommMsg.SendC5DataBlock);
+            C5VarComm.SendVarBlock(CommandCore.VAR_COMM_SETTINGS);
             Hide();
         }
 

@@ -155,7 +155,7 @@ namespace C5_Visualisation
 
         public void SetLanguageTexts()
         {
-            C5_VARCOMM.DiagTyp Txt = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog];
+            C5_VARCOMM.C5VarCommData.ProgStruct Txt = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog];
 
             this.labelCaption.Text = this.Main.Rm.GetString("Program") + " " + (Prog + 1).ToString();
             this.lbDiagType.Text = this.Main.Rm.GetString("lbType") + " 4: " + this.Main.Rm.GetString("Diag4");
@@ -216,7 +216,7 @@ namespace C5_Visualisation
 
         private void DisplayValues()
         {
-            C5_VARCOMM.DiagTyp Txt = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog];
+            C5_VARCOMM.C5VarCommData.ProgStruct Txt = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog];
 
             this.tBProgName.Text = System.Text.Encoding.UTF7.GetString(C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].ProgName);
             this.nE2.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].MIFact;

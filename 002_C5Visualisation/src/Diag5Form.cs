@@ -177,7 +177,7 @@ namespace C5_Visualisation
 
         public void SetLanguageTexts()
         {
-            C5Settings.Program p = C5VarCommData.Settings.Prog[Prog];
+            C5VarCommData.ProgStruct p = C5VarCommData.Settings.Prog[Prog];
 
             // Prog counts from 0, so index 0 is shown as "Program 1".
             labelCaption.Text = Main.Rm.GetString("Program") + " " + (Prog + 1).ToString();
@@ -222,7 +222,7 @@ namespace C5_Visualisation
 
         private void DisplayValues()
         {
-            C5Settings.Program p = C5VarCommData.Settings.Prog[Prog];
+            C5VarCommData.ProgStruct p = C5VarCommData.Settings.Prog[Prog];
 
             tBProgName.Text = Encoding.UTF7.GetString(C5VarCommData.Settings.Prog[Prog].ProgName);
             nE2.Value = C5VarCommData.Settings.Prog[Prog].MIFact;

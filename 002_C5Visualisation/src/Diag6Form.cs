@@ -140,7 +140,7 @@ namespace C5_Visualisation
 
         public void SetLanguageTexts()
         {
-            C5_VARCOMM.VariablesSettingsProg Prog_01 = C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)];
+            C5_VARCOMM.C5VarCommData.ProgStruct Prog_01 = C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)];
 
             labelCaption.Text = Main.Rm.GetString("Program") + " " + (Prog+1).ToString();
             lbDiagType.Text = Main.Rm.GetString("lbType") + " 6: " + Main.Rm.GetString("Diag6");
@@ -182,7 +182,7 @@ namespace C5_Visualisation
 
         private void DisplayValues()
         {
-            C5_VARCOMM.VariablesSettingsProg Prog_01 = C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)];
+            C5_VARCOMM.C5VarCommData.ProgStruct Prog_01 = C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)];
 
             tBProgName.Text = System.Text.Encoding.UTF7.GetString(C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].ProgName);
 

@@ -147,10 +147,9 @@ namespace C5_Visualisation {
             // and IO settings in a single block.
             C5VarCommData.PCCommand.DOs = 0;
             C5VarCommData.PCCommand.SetSpeed = 0;
-            C5VarCommData.PCCommand.Command = (INTF_SE_COMMAND.COMMAND_SPINDLE_CONTROL |
-                                               INTF_SE_COMMAND.COMMAND_IO_SETTINGS);
+            C5VarCommData.PCCommand.Command = 10; // spindle control | IO settings
             C5VarCommData.PCCommand.LifeSign = 1;
-            C5VarComm.SendVarBlock((int)PC_PLC_BLOCKS.COMMAND_BLOCK_NR); //DO am Anfang löschen
+            C5VarComm.SendVarBlock(CommandCore.VAR_COMM_REMOTECOMMAND); //DO am Anfang löschen
             // Command is cleared after every send because the cyclic LifeSign send transmits the
             // whole command block. A leftover command would be resent every 300 ms.
             C5VarCommData.PCCommand.Command = 0;
@@ -171,7 +170,7 @@ namespace C5_Visualisation {
             }
 
             // aktuelle Werte holen (live daten)
-            if (!C5VarComm.ReceiveVarBlock((int)PLC_PC_BLOCKS.LIVE_DATA_BLOCK_NR, false)) {
+            if (!C5VarComm.ReceiveVarBlock(CommandCore.VAR_COMM_LIVEDATA, false)) {
                 // A failed receive ends polling after this tick. The labels below still show
                 // whatever LiveData last held. The next Activated starts polling again.
                 UpdateValues = false;
@@ -245,7 +244,7 @@ namespace C5_Visualisation {
 
             // Live Data holen (LifeSign)
             C5VarCommData.PCCommand.LifeSign = 1;
-            C5VarComm.SendVarBlock((int)PC_PLC_BLOCKS.COMMAND_BLOCK_NR);
+            C5VarComm.SendVarBlock(CommandCore.VAR_COMM_REMOTECOMMAND);
             C5VarCommData.PCCommand.LifeSign = 0;
 
             if (C5VarComm.C5IsConnected() && UpdateValues) {
@@ -259,8 +258,8 @@ namespace C5_Visualisation {
 
         private void toolStripButton1_Click(object sender, EventArgs e) {
             // ReibwertTest
-            C5VarCommData.PCCommand.Command = (INTF_SE_COMMAND.COMMAND_REIBTEST);
-            C5VarComm.SendVarBlock((int)PC_PLC_BLOCKS.COMMAND_BLOCK_NR);
+            C5VarCommData.PCCommand.Command = 2; // friction test
+            C5VarComm.SendVarBlock(CommandCore.VAR_COMM_REMOTECOMMAND);
             C5VarCommData.PCCommand.Command = 0;
         }
 
@@ -269,8 +268,8 @@ namespace C5_Visualisation {
             // restarting the timer.
             UpdateValues = false;
             timerCyclic1.Stop();
-            C5VarCommData.PCCommand.Command = (INTF_SE_COMMAND.COMMAND_RESET);
-            C5VarComm.SendVarBlock((int)PC_PLC_BLOCKS.COMMAND_BLOCK_NR);
+            C5VarCommData.PCCommand.Command = 11; // reset
+            C5VarComm.SendVarBlock(CommandCore.VAR_COMM_REMOTECOMMAND);
             C5VarCommData.PCCommand.Command = 0;
             // The form is hidden, not closed, so it can be shown again. Activated then resets
             // outputs and speed.
@@ -301,8 +300,8 @@ namespace C5_Visualisation {
             // XOR toggles only the bits set in the Tag mask and keeps the others. Example: DOs
             // 0b00011 with Tag "2" gives 0b00001; clicking again restores 0b00011.
             C5VarCommData.PCCommand.DOs = (byte)(C5VarCommData.PCCommand.DOs ^ DO_BitPos);
-            C5VarCommData.PCCommand.Command = INTF_SE_COMMAND.COMMAND_SET_DO;
-            C5VarComm.SendVarBlock((int)PC_PLC_BLOCKS.COMMAND_BLOCK_NR);
+            C5VarCommData.PCCommand.Command = 20; // set DOs
+            C5VarComm.SendVarBlock(CommandCore.VAR_COMM_REMOTECOMMAND);
             C5VarCommData.PCCommand.Command = 0;
         }
 
@@ -313,10 +312,10 @@ namespace C5_Visualisation {
             
             // This button carries the motor-start caption and sends a backward start. The set
             // speed may be -6000..6000.
-            C5VarCommData.PCCommand.Command = INTF_SE_COMMAND.COMMAND_START_BACKWARD;
+            C5VarCommData.PCCommand.Command = 14; // start backward
             C5VarCommData.PCCommand.MaxTorque = nEMaxTorque.Value;
             C5VarCommData.PCCommand.SetSpeed = nESetSpeed.Value;
-            C5VarComm.SendVarBlock((int)PC_PLC_BLOCKS.COMMAND_BLOCK_NR);
+            C5VarComm.SendVarBlock(CommandCore.VAR_COMM_REMOTECOMMAND);
             C5VarCommData.PCCommand.Command = 0;
         }
 
@@ -325,8 +324,8 @@ namespace C5_Visualisation {
                 return; // fehlerhafte werte eingegeben
             }
             //werte senden
-            C5VarCommData.PCCommand.Command = INTF_SE_COMMAND.COMMAND_STOP;
-            C5VarComm.SendVarBlock((int)PC_PLC_BLOCKS.COMMAND_BLOCK_NR);
+            C5VarCommData.PCCommand.Command = 15; // stop
+            C5VarComm.SendVarBlock(CommandCore.VAR_COMM_REMOTECOMMAND);
             C5VarCommData.PCCommand.Command = 0;
         }
 

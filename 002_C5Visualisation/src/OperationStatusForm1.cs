@@ -154,21 +154,21 @@ namespace C5_Visualisation
             assignDynamicTexts();
 
             // Check if any error is visible.
-            if (C5VarComm.C5VarCommData.LiveData.ErrorNumber > 0)
+            if (C5VarCommData.LiveData.ErrorNumber > 0)
             {
                 // Get error structure from C5S.
                 if (C5VarComm.ReceiveVarBlock(2, false) == false)
                     UpdateValues = false;
 
                 // Check if new error.
-                if (C5VarComm.C5VarCommData.ErrorSys.Number != ErrorNumberOld)
+                if (C5VarCommData.ErrorSys.Number != ErrorNumberOld)
                 {
                     // Update all error controls.
                     groupBoxError.Enabled = true;
-                    labelErrorNumber.Text = C5VarComm.C5VarCommData.ErrorSys.Number.ToString();
+                    labelErrorNumber.Text = C5VarCommData.ErrorSys.Number.ToString();
                     // Shows the code in decimal and as four hex digits, e.g. 300 gives "300,
                     // 0x012C".
-                    labelErrorCode.Text = C5VarComm.C5VarCommData.ErrorSys.Code.ToString() + ", 0x" + C5VarComm.C5VarCommData.ErrorSys.Code.ToString("X4");
+                    labelErrorCode.Text = C5VarCommData.ErrorSys.Code.ToString() + ", 0x" + C5VarCommData.ErrorSys.Code.ToString("X4");
                     // Must come after block 2 is received, because it reads ErrorSys.Number.
                     assignDynamicErrorTexts();
                     textBoxErrorMessage.BorderStyle = BorderStyle.FixedSingle;
@@ -176,14 +176,14 @@ namespace C5_Visualisation
                     buttonAck.Visible = true;
                     // The info button's click goes to labelErrorCode_Click, which shows the
                     // resource text "C" + Code.
-                    if (C5VarComm.C5VarCommData.ErrorSys.Number == 121) // Servo error, see file "C-Visualisation database".
+                    if (C5VarCommData.ErrorSys.Number == 121) // Servo error, see file "C-Visualisation database".
                         buttonInfo.Visible = true;
                     else
                         buttonInfo.Visible = false;
                 }
                 // The controls are rewritten only when Number changes, so a new Code under the
                 // same Number is not shown.
-                ErrorNumberOld = C5VarComm.C5VarCommData.ErrorSys.Number;
+                ErrorNumberOld = C5VarCommData.ErrorSys.Number;
             }
             else
             {
@@ -215,7 +215,7 @@ namespace C5_Visualisation
         private void assignDynamicTexts()
         {
             // Check if program is a normal program.
-            if (C5VarComm.C5VarCommData.LiveData.ProcessResult.Type > 0)
+            if (C5VarCommData.LiveData.ProcessResult.Type > 0)
             {
                 lbText3.Text = Main.Rm.GetString("Torque");
                 lbText4.Text = Main.Rm.GetString("Angle");
@@ -226,22 +226,22 @@ namespace C5_Visualisation
                 lbUnit5.Text = Main.Rm.GetString("lbMillimeter");
                 lbUnit6.Text = "";
                 // Example: Prog 3 with Type 1 shows "3 (<lbType>: 1)".
-                lbValue1.Text = C5VarComm.C5VarCommData.LiveData.ProcessResult.Prog.ToString() + " (" + Main.Rm.GetString("lbType") + ": " + C5VarComm.C5VarCommData.LiveData.ProcessResult.Type.ToString() + ")";
+                lbValue1.Text = C5VarCommData.LiveData.ProcessResult.Prog.ToString() + " (" + Main.Rm.GetString("lbType") + ": " + C5VarCommData.LiveData.ProcessResult.Type.ToString() + ")";
                 // The resource key is "NOK_" plus the raw value, e.g. "NOK_1". If the key is
                 // missing, GetString returns null and the label stays empty.
-                lbValue2.Text = Main.Rm.GetString("NOK_" + C5VarComm.C5VarCommData.LiveData.ProcessResult.OK_NOK.ToString());
-                if (C5VarComm.C5VarCommData.LiveData.ProcessResult.OK_NOK == 1)
+                lbValue2.Text = Main.Rm.GetString("NOK_" + C5VarCommData.LiveData.ProcessResult.OK_NOK.ToString());
+                if (C5VarCommData.LiveData.ProcessResult.OK_NOK == 1)
                     tableLayoutPanel1.BackColor = Color.LightGreen;
                 else
                     tableLayoutPanel1.BackColor = Color.Yellow;
                 // "##0.00" always shows two decimals, e.g. 12.5 gives "12.50" and 0.347 gives
                 // "0.35". The current culture's decimal separator is used.
-                lbValue3.Text = C5VarComm.C5VarCommData.LiveData.ProcessResult.CurrentTorque.ToString("##0.00");
+                lbValue3.Text = C5VarCommData.LiveData.ProcessResult.CurrentTorque.ToString("##0.00");
                 // "####0" shows no decimals.
-                lbValue4.Text = C5VarComm.C5VarCommData.LiveData.ProcessResult.Angle1.ToString("####0");
-                lbValue5.Text = C5VarComm.C5VarCommData.LiveData.ProcessResult.Depth.ToString("##0.0");
-                lbValue6.Text = C5VarComm.C5VarCommData.LiveData.ProcessResult.CurrentTorqueAdd.ToString("##0.00");
-                lbValue7.Text = C5VarComm.C5VarCommData.LiveData.ProcessResult.Duration.ToString("###0.00");
+                lbValue4.Text = C5VarCommData.LiveData.ProcessResult.Angle1.ToString("####0");
+                lbValue5.Text = C5VarCommData.LiveData.ProcessResult.Depth.ToString("##0.0");
+                lbValue6.Text = C5VarCommData.LiveData.ProcessResult.CurrentTorqueAdd.ToString("##0.00");
+                lbValue7.Text = C5VarCommData.LiveData.ProcessResult.Duration.ToString("###0.00");
             }
             else
             {
@@ -258,18 +258,18 @@ namespace C5_Visualisation
                 lbUnit6.Text = Main.Rm.GetString("lbDegree");
                 // In test mode the program number is not shown.
                 lbValue1.Text = Main.Rm.GetString("FrictionTest");
-                lbValue2.Text = Main.Rm.GetString("NOK_" + C5VarComm.C5VarCommData.LiveData.ProcessResult.OK_NOK.ToString());
-                if (C5VarComm.C5VarCommData.LiveData.ProcessResult.OK_NOK == 1)
+                lbValue2.Text = Main.Rm.GetString("NOK_" + C5VarCommData.LiveData.ProcessResult.OK_NOK.ToString());
+                if (C5VarCommData.LiveData.ProcessResult.OK_NOK == 1)
                     tableLayoutPanel1.BackColor = Color.LightGreen;
                 else
                     tableLayoutPanel1.BackColor = Color.Yellow;
                 // The left torque row shows CurrentTorqueAdd and the right torque row shows
                 // CurrentTorque.
-                lbValue3.Text = C5VarComm.C5VarCommData.LiveData.ProcessResult.CurrentTorqueAdd.ToString("##0.00");  // LIVE data from C5S.
-                lbValue4.Text = C5VarComm.C5VarCommData.LiveData.ProcessResult.CurrentTorque.ToString("##0.00"); // LIVE data from C5S.
-                lbValue5.Text = C5VarComm.C5VarCommData.LiveData.ProcessResult.Angle1.ToString("####0");
-                lbValue6.Text = C5VarComm.C5VarCommData.LiveData.ProcessResult.Angle2.ToString("####0");
-                lbValue7.Text = C5VarComm.C5VarCommData.LiveData.ProcessResult.Duration.ToString("###0.00");
+                lbValue3.Text = C5VarCommData.LiveData.ProcessResult.CurrentTorqueAdd.ToString("##0.00");  // LIVE data from C5S.
+                lbValue4.Text = C5VarCommData.LiveData.ProcessResult.CurrentTorque.ToString("##0.00"); // LIVE data from C5S.
+                lbValue5.Text = C5VarCommData.LiveData.ProcessResult.Angle1.ToString("####0");
+                lbValue6.Text = C5VarCommData.LiveData.ProcessResult.Angle2.ToString("####0");
+                lbValue7.Text = C5VarCommData.LiveData.ProcessResult.Duration.ToString("###0.00");
             }
         }
         
@@ -281,16 +281,16 @@ namespace C5_Visualisation
         {
             // Checks LiveData.ErrorNumber but reads ErrorSys from the last block 2 received. Via
             // SetLanguageTexts this can run before any tick.
-            if (C5VarComm.C5VarCommData.LiveData.ErrorNumber > 0)
+            if (C5VarCommData.LiveData.ErrorNumber > 0)
             {
                 // Read error message from language file, if not, use text from C5S.
-                string Temp = Main.Rm.GetString("Error" + C5VarComm.C5VarCommData.ErrorSys.Number.ToString());
+                string Temp = Main.Rm.GetString("Error" + C5VarCommData.ErrorSys.Number.ToString());
                 // When no resource "Error" + Number exists, every byte of Message is converted as
                 // ASCII. Bytes above 0x7F become '?' and zero bytes stay in the text.
                 if (String.IsNullOrEmpty(Temp) == false)
                     this.textBoxErrorMessage.Text = Temp;
                 else
-                    this.textBoxErrorMessage.Text = textBoxErrorMessage.Text = System.Text.Encoding.ASCII.GetString(C5VarComm.C5VarCommData.ErrorSys.Message);
+                    this.textBoxErrorMessage.Text = textBoxErrorMessage.Text = System.Text.Encoding.ASCII.GetString(C5VarCommData.ErrorSys.Message);
             }
         }
 
@@ -349,7 +349,7 @@ namespace C5_Visualisation
         {
             // In this mode the device test is refused. The return skips MenuEnable, so polling
             // continues unchanged.
-            if (C5VarComm.C5VarCommData.LiveData.Auto == 1)
+            if (C5VarCommData.LiveData.Auto == 1)
             {
                 MessageBox.Show(Main.Rm.GetString("MbAutoNoTest"),
                 Main.Rm.GetString("MbHInformation"), MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -384,7 +384,7 @@ namespace C5_Visualisation
         {
             // Sends command 1 in block 3. The local error controls clear only on a later tick,
             // once LiveData.ErrorNumber reads 0.
-            C5VarComm.C5VarCommData.PCCommand.Command = 1;
+            C5VarCommData.PCCommand.Command = 1;
             C5VarComm.SendVarBlock(3);
         }
 
@@ -392,8 +392,8 @@ namespace C5_Visualisation
         private void labelErrorCode_Click(object sender, EventArgs e)
         {
             // Example: Code 5 looks up the resource key "C5".
-            if (C5VarComm.C5VarCommData.ErrorSys.Number > 0)
-                MessageBox.Show(Main.Rm.GetString("C"+ C5VarComm.C5VarCommData.ErrorSys.Code.ToString()), 
+            if (C5VarCommData.ErrorSys.Number > 0)
+                MessageBox.Show(Main.Rm.GetString("C"+ C5VarCommData.ErrorSys.Code.ToString()), 
                 Main.Rm.GetString("MbHServoError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }

@@ -92,7 +92,7 @@ namespace C5_Visualisation
             // Reloads the program block from the controller each time the form becomes active, so
             // changes made in a diagram editor show up here. Clearing Insert also drops any
             // program picked with Copy before.
-            C5VarComm.ReceiveVarBlock(C5VarCommData.SysVarAddr.Settings.Root.Program, false);
+            C5VarComm.ReceiveVarBlock(CommandCore.VAR_COMM_SETTINGS, false);
             UpdateProgList();
             bt4.Enabled = false;
         }
@@ -136,7 +136,7 @@ namespace C5_Visualisation
         {
             // Only this handler sends the block, so copy, insert and erase reach the controller
             // only through Store and Back.
-            C5VarComm.SendVarBlock(C5VarCommData.SysVarAddr.Settings.Root.Program);
+            C5VarComm.SendVarBlock(CommandCore.VAR_COMM_SETTINGS);
 
             this.Hide();
         }

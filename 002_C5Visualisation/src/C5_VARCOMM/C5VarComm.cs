@@ -397,12 +397,12 @@ namespace C5_VARCOMM
 
                 break;
 
-                // The live data reply is a fixed 64 bytes; the fields below account for 35 of
-                // them, leaving room for the 29 reserve bytes after the version.
+                // The live data reply is a fixed 96 bytes: 51 bytes of values and process result,
+                // the 16-byte version and the 29 reserve bytes after it.
                 case (CommandCore.VAR_COMM_LIVEDATA):
 
                     // block = 1
-                    if (!ReceiveSerialData(rdata, 64, silent))
+                    if (!ReceiveSerialData(rdata, 96, silent))
                         return (false);
 
                     ms = new MemoryStream(rdata);

@@ -227,7 +227,7 @@ namespace C5_Visualisation
 			lbDrehzahl.Text = Main.Rm.GetString("lbRpm");
 			lbSteigung.Text = Main.Rm.GetString("lbPitch");
 			lbVorhubgeschwindigkeit.Text = Main.Rm.GetString("lbAdvanceSpeed");
-			lbUnitDrehzahl.Text = Main.Rm.GetString("lbUnitRpm");
+			lbUnitDrehzahl.Text = Main.Rm.GetString("lbUnitRPM");
 			lbUnitSteigung.Text = Main.Rm.GetString("lbUnitPitch");
 			lbUnitVorhubgeschwindigkeit.Text = Main.Rm.GetString("lbMillimeterPerSecond");
 			btClose.Text = Main.Rm.GetString("btClose");
