@@ -119,6 +119,17 @@ public class WSK2016Tests
         return pair;
     }
 
+    /// <summary>
+    /// Stops the cable; socat, killed, leaves its links behind.
+    /// </summary>
+    static void StopPair(Process pair, int n)
+    {
+        pair.Kill();
+        pair.WaitForExit();
+        File.Delete("/dev/ttyUSB" + n);
+        File.Delete("/tmp/stub-ttyUSB" + n);
+    }
+
     static void Send(int n, byte[] block)
     {
         using (FileStream device = new FileStream("/tmp/stub-ttyUSB" + n, FileMode.Open, FileAccess.Write))
@@ -231,7 +242,7 @@ public class WSK2016Tests
         finally
         {
             port.Close();
-            pair.Kill();
+            StopPair(pair, 40);
         }
         Assert.Equal(1, transmission.DatasetCount);
         WG_Dataset dataset = transmission.GetNextDataset();
@@ -267,7 +278,7 @@ public class WSK2016Tests
         finally
         {
             port.Close();
-            pair.Kill();
+            StopPair(pair, 41);
         }
         Assert.Equal(2, shown.Count);
         Assert.True(File.Exists(folder + "run_001.kxml"));
