@@ -43,10 +43,14 @@ public class C5VisualisationTests : IDisposable
         pair = Process.Start("bash", Root + "/stubs/serial-pair.sh " + n);
         while (!File.Exists("/dev/ttyUSB" + n) || !File.Exists("/tmp/stub-ttyUSB" + n))
             Thread.Sleep(50);
-        if (args == null)
-            return;
+        if (args != null)
+            StandIn(args);
+    }
+
+    void StandIn(string args)
+    {
         standIn = new Process();
-        standIn.StartInfo = new ProcessStartInfo("mono", Root + "/stubs/C5Controller/bin/Debug/net48/C5Controller.exe /tmp/stub-ttyUSB" + n + " " + args);
+        standIn.StartInfo = new ProcessStartInfo("mono", Root + "/stubs/C5Controller/bin/Debug/net48/C5Controller.exe /tmp/stub-ttyUSB" + line + " " + args);
         standIn.StartInfo.UseShellExecute = false;
         standIn.StartInfo.RedirectStandardOutput = true;
         standIn.OutputDataReceived += (s, e) => { lock (standInLog) standInLog.Add(e.Data); };
@@ -306,17 +310,22 @@ public class C5VisualisationTests : IDisposable
     [Fact]
     public void HardwareTestIsRefusedInAutomaticModeAndSendsOutputsAndMotorCommands()
     {
-        Line(55);
+        Line(55, "--auto");
         OperationStatusForm1 status = Connect(55);
+        Until(() => C5VarCommData.LiveData.Auto == 1);
         string message = null;
         Answer(f => (message = Message(f)) != null);
-        C5VarCommData.LiveData.Auto = 1;
         Press(status, "bt5");
         Until(() => message != null);
         Assert.Equal(German.GetString("MbAutoNoTest"), message);
         Assert.False(MainForm.hardwareTestForm.Visible);
 
-        C5VarCommData.LiveData.Auto = 0;
+        Press(status, "bt8");               // Close C5; the controller leaves automatic mode
+        standIn.Kill();
+        standIn.WaitForExit();
+        StandIn("");
+        Press(main, "btConnect");
+        Until(() => status.Visible && C5VarCommData.LiveData.Auto == 0);
         Press(status, "bt5");
         HardwareTestForm test = MainForm.hardwareTestForm;
         Until(() => test.Visible);
@@ -369,7 +378,7 @@ public class C5VisualisationTests : IDisposable
     }
 
     [Fact]
-    public void HelpIsShippedCloseC5ReturnsToTheConnectionScreenAndExitEnds()
+    public void HelpIsShippedCloseC5ReturnsToTheConnectionScreenConnectPollsAgainAndExitEnds()
     {
         Line(56);
         OperationStatusForm1 status = Connect(56);
@@ -377,6 +386,15 @@ public class C5VisualisationTests : IDisposable
         Press(status, "bt8");
         Until(() => !status.Visible && Get<Panel>(main, "pnConnection").Visible);
         Assert.False(C5VarComm.C5IsConnected());
+
+        Press(main, "btConnect");
+        Until(() => status.Visible);
+        Assert.True(C5VarComm.ReceiveVarBlock(CommandCore.VAR_COMM_SETTINGS));
+        C5VarCommData.Settings.SysConst.FixedProgram = 2;   // the controller now runs program 2
+        C5VarComm.SendVarBlock(CommandCore.VAR_COMM_SETTINGS);
+        Until(() => Get<Label>(status, "lbValue1").Text.StartsWith("2 ("));
+        Press(status, "bt8");
+        Until(() => Get<Panel>(main, "pnConnection").Visible);
         Press(main, "btExit");
         Assert.True(main.IsDisposed);
     }

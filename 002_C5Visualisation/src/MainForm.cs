@@ -207,8 +207,15 @@ namespace C5_Visualisation
 
         private void operationStatusForm1_VisibleChanged(object sender, EventArgs e)
         {
+            // Mono keeps the hidden status screen as the activated child while no other screen is
+            // shown, so the next Connect would raise no Activated and its polling would not start:
+            // activating another (hidden) screen deactivates it, and the device list takes the focus.
             if (!operationStatusForm1.Visible)
+            {
                 pnConnection.Show();
+                ActivateMdiChild(hardwareTestForm);
+                ActiveControl = lBDeviceList;
+            }
         }
 
 

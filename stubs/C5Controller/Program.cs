@@ -9,8 +9,9 @@
 //   block 3  PC command, 64 bytes, taken in without reply (15 = stop holds the speed at 0 until 14 = start)
 //   block 4  curve: u32 length + DAT image (56-byte header, 24-byte column headers, float rows) of the
 //            selected program (FixedProgram, or 1 when 0) computed from its settings
-// Usage: mono C5Controller.exe /tmp/stub-ttyUSB<N> [--error[=NUMBER]] [--code=CODE]
+// Usage: mono C5Controller.exe /tmp/stub-ttyUSB<N> [--error[=NUMBER]] [--code=CODE] [--auto]
 //   --error raises error NUMBER (default 121, servo error) with code CODE (default 5) at start.
+//   --auto puts the controller in automatic mode (Auto = 1 in the live data).
 using System;
 using System.IO;
 using System.Text;
@@ -34,6 +35,7 @@ namespace C5Controller
         static byte command, dos;
         static float setSpeed, maxTorque, angle;
         static bool stopped;            // command 15 (stop) holds the spindle until 14 (start)
+        static bool auto;               // automatic mode (--auto)
         static DateTime lastPoll = DateTime.Now;
         static ushort errorNumber;
         static short errorCode;
@@ -42,7 +44,7 @@ namespace C5Controller
         {
             if (args.Length < 1)
             {
-                Console.Error.WriteLine("usage: C5Controller.exe /tmp/stub-ttyUSB<N> [--error[=NUMBER]] [--code=CODE]");
+                Console.Error.WriteLine("usage: C5Controller.exe /tmp/stub-ttyUSB<N> [--error[=NUMBER]] [--code=CODE] [--auto]");
                 return 1;
             }
             errorCode = 5;
@@ -51,6 +53,7 @@ namespace C5Controller
                 if (a == "--error") errorNumber = 121;
                 else if (a.StartsWith("--error=")) errorNumber = ushort.Parse(a.Substring(8));
                 else if (a.StartsWith("--code=")) errorCode = short.Parse(a.Substring(7));
+                else if (a == "--auto") auto = true;
             }
             InitSettings();
             // separate streams for the two directions: one shared FileStream buffer would send
@@ -173,7 +176,7 @@ namespace C5Controller
             w.Write(setSpeed);
             w.Write(angle);
             w.Write(angle / 360);                               // depth: 1 mm a turn
-            w.Write((byte)0);                                   // Auto
+            w.Write((byte)(auto ? 1 : 0));                      // Auto
             w.Write((byte)(errorNumber > 0 ? 0 : 1));           // ServoState
             w.Write((byte)1);                                   // STOClosed
             w.Write((ushort)((dos & 0x0f) | ((prog + 1) << 4)));
