@@ -16,7 +16,7 @@ using Xunit;
 
 /// <summary>
 /// C5 visualisation jobs, run from MainForm through the screens and C5VarComm against the C5
-/// stand-in (stubs/C5Controller) on a socat pair /dev/ttyUSB50..53; the test host needs
+/// stand-in (stubs/C5Controller) on a socat pair /dev/ttyUSB50..56; the test host needs
 /// LD_PRELOAD=stubs/ptyshim.so (see README).
 /// </summary>
 public class C5VisualisationTests : IDisposable
@@ -157,7 +157,7 @@ public class C5VisualisationTests : IDisposable
     /// <summary>
     /// Mono's file dialog: enters file (unless null) and presses Open/Save.
     /// </summary>
-    static bool FileDialog(Form dialog, string file)
+    internal static bool FileDialog(Form dialog, string file)
     {
         if (dialog.AcceptButton == null || dialog.GetType().Namespace != "System.Windows.Forms")
             return false;

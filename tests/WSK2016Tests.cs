@@ -18,7 +18,7 @@ using ZenbeRo.WG_Converter;
 
 /// <summary>
 /// WSK2016 jobs, run through MainForm or the class it calls. The serial tests need socat and
-/// LD_PRELOAD=stubs/ptyshim.so (see README); they use /dev/ttyUSB40 and /dev/ttyUSB41.
+/// LD_PRELOAD=stubs/ptyshim.so (see README); they use /dev/ttyUSB40..43.
 /// </summary>
 public class WSK2016Tests
 {
@@ -103,18 +103,26 @@ public class WSK2016Tests
     }
 
     /// <summary>
+    /// The checkout, which holds stubs/.
+    /// </summary>
+    static string Root()
+    {
+        string folder = AppDomain.CurrentDomain.BaseDirectory;
+        while (!File.Exists(Path.Combine(folder, "stubs/serial-pair.sh")))
+        {
+            folder = Path.GetDirectoryName(folder.TrimEnd('/'));
+        }
+        return folder;
+    }
+
+    /// <summary>
     /// Starts the stand-in cable stubs/serial-pair.sh N.
     /// </summary>
     static Process SerialPair(int n)
     {
         File.Delete("/dev/ttyUSB" + n);
         File.Delete("/tmp/stub-ttyUSB" + n);
-        string folder = AppDomain.CurrentDomain.BaseDirectory;
-        while (!File.Exists(Path.Combine(folder, "stubs/serial-pair.sh")))
-        {
-            folder = Path.GetDirectoryName(folder.TrimEnd('/'));
-        }
-        Process pair = Process.Start(new ProcessStartInfo("bash", "stubs/serial-pair.sh " + n) { WorkingDirectory = folder, UseShellExecute = false });
+        Process pair = Process.Start(new ProcessStartInfo("bash", "stubs/serial-pair.sh " + n) { WorkingDirectory = Root(), UseShellExecute = false });
         WaitFor(() => File.Exists("/dev/ttyUSB" + n) && File.Exists("/tmp/stub-ttyUSB" + n));
         return pair;
     }
@@ -135,6 +143,85 @@ public class WSK2016Tests
         using (FileStream device = new FileStream("/tmp/stub-ttyUSB" + n, FileMode.Open, FileAccess.Write))
         {
             device.Write(block, 0, block.Length);
+        }
+    }
+
+    static ApplicationSettingsBase Settings()
+    {
+        return (ApplicationSettingsBase)typeof(MainForm).Assembly.GetType("WSK2016.Properties.Settings").GetProperty("Default").GetValue(null);
+    }
+
+    /// <summary>
+    /// MainForm on the line /dev/ttyUSB(n), as Settings → Serial port sets it (parity None).
+    /// </summary>
+    static MainForm OnLine(int n, params string[] files)
+    {
+        Settings()["Port_Name"] = "/dev/ttyUSB" + n;
+        Settings()["Port_Parity"] = Parity.None;
+        return new MainForm(files);
+    }
+
+    /// <summary>
+    /// Answers the modal windows as they come up: each act in turn gets the top one until it
+    /// returns true.
+    /// </summary>
+    static System.Windows.Forms.Timer InTurn(params Func<Form, bool>[] acts)
+    {
+        Queue<Func<Form, bool>> queue = new Queue<Func<Form, bool>>(acts);
+        Form answered = null;
+        System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+        timer.Interval = 200;
+        timer.Tick += delegate
+        {
+            Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+            if (top != null && top != answered && queue.Count > 0 && queue.Peek()(top))
+            {
+                answered = top;
+                queue.Dequeue();
+            }
+        };
+        timer.Start();
+        return timer;
+    }
+
+    /// <summary>
+    /// Presses the button of the custom message box that reads text.
+    /// </summary>
+    static Func<Form, bool> Choose(string text)
+    {
+        return box =>
+        {
+            Button button = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text == text);
+            if (button != null)
+            {
+                button.PerformClick();
+            }
+            return button != null;
+        };
+    }
+
+    /// <summary>
+    /// The graph's panels once painted (here, so that a fault in painting reaches the test): the
+    /// names of their X and Y vectors.
+    /// </summary>
+    static string[] Panels(MainForm form)
+    {
+        WG_GraphControl graph = Get<WG_GraphControl>(form, "_GFXCtrl");
+        using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(graph.Width, graph.Height))
+        {
+            graph.DrawToBitmap(bitmap, graph.ClientRectangle);
+        }
+        return graph.Controls.OfType<WG_GraphPanel>().Select(p => p.XVectors[0].Name + "/" + p.YVectors[0].Name).ToArray();
+    }
+
+    static void AssertSameVectors(WG_Dataset expected, WG_Dataset actual)
+    {
+        Assert.Equal(expected.VectorCount, actual.VectorCount);
+        for (int i = 0; i < expected.VectorCount; i++)
+        {
+            Assert.Equal(expected.GetVectorObject(i).Name, actual.GetVectorObject(i).Name);
+            Assert.Equal(expected.GetVectorObject(i).Unit, actual.GetVectorObject(i).Unit);
+            Assert.Equal(expected.GetVector(i), actual.GetVector(i));
         }
     }
 
@@ -200,7 +287,7 @@ public class WSK2016Tests
     [Fact]
     public void Language_SwitchesTheTextsAndIsKept()
     {
-        ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(MainForm).Assembly.GetType("WSK2016.Properties.Settings").GetProperty("Default").GetValue(null);
+        ApplicationSettingsBase settings = Settings();
         using (MainForm form = new MainForm(new[] { "/NOCOM" }))
         {
             string english = Get<ToolStripMenuItem>(form, "ToolStripMenuItem_File").Text;
@@ -284,5 +371,127 @@ public class WSK2016Tests
         Assert.True(File.Exists(folder + "run_001.kxml"));
         Assert.True(File.Exists(folder + "run_002.kxml"));
         Directory.Delete(folder, true);
+    }
+
+    [Fact]
+    public void Save_WritesTheShownDatasetsAsKxml_TheBoxChoosingWhichWhenThereAreMore()
+    {
+        string folder = TempFolder();
+        string name = "N" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        File.WriteAllBytes(folder + "a.dat", Dat(name, "Stroke"));
+        byte[] second = Dat(name, "Stroke");
+        second[second.Length - 1] ^= 0x80;  // its last value negated, to tell the two apart
+        File.WriteAllBytes(folder + "b.dat", second);
+        byte[] block = File.ReadAllBytes(Path.Combine(Root(), "stubs/measurement_a.dat"));
+        Process pair = SerialPair(42);
+        System.Windows.Forms.Timer timer = WhenShown<CurveSelectionDialog>(dialog => Get<Button>(dialog, "button_Show").PerformClick());
+        MainForm form = OnLine(42, folder + "a.dat", folder + "b.dat");
+        try
+        {
+            form.Show();
+            timer.Stop();
+            ResourceManager texts = Get<ResourceManager>(form, "_ResourceManager");
+            List<WG_Dataset> files = Get<List<WG_Dataset>>(form, "_Datasets");
+            Assert.Equal(2, files.Count);
+
+            // two datasets: save the first one, not the second
+            timer = InTurn(Choose(texts.GetString("Generic_Label_SaveThisOne")), f => C5VisualisationTests.FileDialog(f, folder + "first.kxml"), Choose(texts.GetString("Generic_Label_No")));
+            Click(form, "ToolStripMenuItem_File_Save_Click");
+            timer.Stop();
+            Assert.Equal(new[] { folder + "first.kxml" }, Directory.GetFiles(folder, "*.kxml"));
+            AssertSameVectors(files[0], new WG_KXMLConverter(folder + "first.kxml").GetWG_Dataset());
+
+            // a block from the device, shown by Serial → Load, goes straight to the file dialog
+            Send(42, block);
+            WaitFor(() => Get<SerialTransmission>(form, "_SerialTransmission").DatasetCount == 1);
+            Click(form, "ToolStripMenuItem_SerialTransmission_Load_Click");
+            WG_Dataset serial = Get<List<WG_Dataset>>(form, "_Datasets")[0];
+            Assert.False(serial.IsSavedToFile);
+            timer = InTurn(f => C5VisualisationTests.FileDialog(f, folder + "serial.kxml"));
+            Click(form, "ToolStripMenuItem_File_Save_Click");
+            timer.Stop();
+            Assert.True(serial.IsSavedToFile);
+            AssertSameVectors(new WG_DATConverter(block).GetWG_Dataset(), new WG_KXMLConverter(folder + "serial.kxml").GetWG_Dataset());
+        }
+        finally
+        {
+            Get<SerialPort>(form, "_SerialPort").Close();
+            form.Dispose();
+            StopPair(pair, 42);
+        }
+        Directory.Delete(folder, true);
+    }
+
+    [Fact]
+    public void DisplaySettings_TheChosenCurvesAndXAxisAreShownAndKeptForTheNextStart()
+    {
+        string path = TempFolder() + "display.dat";
+        string name = "N" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        File.WriteAllBytes(path, Dat(name, "Stroke", "Temp"));
+        System.Windows.Forms.Timer timer = WhenShown<CurveSelectionDialog>(dialog => Get<Button>(dialog, "button_Show").PerformClick());
+        using (MainForm form = new MainForm(new[] { "/NOCOM", path }))
+        {
+            form.Show();
+            timer.Stop();
+            Assert.Equal(new[] { "Time/" + name, "Time/Stroke", "Time/Temp" }, Panels(form));
+
+            // View → Display settings: Stroke off, the X axis from the first curve
+            timer = WhenShown<CurveSelectionDialog>(dialog =>
+            {
+                ((CheckBox)Get<GroupBox>(dialog, "groupBox_YAxisSelection").Controls[1]).Checked = false;
+                ((RadioButton)Get<GroupBox>(dialog, "groupBox_XAxisSelection").Controls[1]).Checked = true;
+                Get<Button>(dialog, "button_Show").PerformClick();
+            });
+            Click(form, "displaySettingsToolStripMenuItem_Click");
+            timer.Stop();
+            Assert.Equal(new[] { name + "/" + name, name + "/Temp" }, Panels(form));
+        }
+
+        bool asked = false;
+        timer = WhenShown<CurveSelectionDialog>(dialog => { asked = true; dialog.Close(); });
+        using (MainForm form = new MainForm(new[] { "/NOCOM", path }))
+        {
+            form.Show();
+            timer.Stop();
+            Assert.False(asked);
+            Assert.Equal(new[] { name + "/" + name, name + "/Temp" }, Panels(form));
+        }
+        Directory.Delete(Path.GetDirectoryName(path), true);
+    }
+
+    [Fact]
+    public void SerialLoadOfAnotherFormat_LeavesTheNextDatasetOfTheFirstFormatAMappingOfItsOwn()
+    {
+        string path = TempFolder() + "f1.dat";
+        string name = "N" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        File.WriteAllBytes(path, Dat(name, "Stroke"));
+        Process pair = SerialPair(43);
+        System.Windows.Forms.Timer timer = WhenShown<CurveSelectionDialog>(dialog => Get<Button>(dialog, "button_Show").PerformClick());
+        MainForm form = OnLine(43, path);
+        try
+        {
+            form.Show();
+            timer.Stop();
+            Assert.Equal(new[] { "Time/" + name, "Time/Stroke" }, Panels(form));
+
+            // measurement_a has three curves: a default mapping with three panels
+            Send(43, File.ReadAllBytes(Path.Combine(Root(), "stubs/measurement_a.dat")));
+            WaitFor(() => Get<SerialTransmission>(form, "_SerialTransmission").DatasetCount == 1);
+            Click(form, "ToolStripMenuItem_SerialTransmission_Load_Click");
+            Assert.Equal(3, Panels(form).Length);
+
+            // a queued block of the first format again
+            Send(43, File.ReadAllBytes(path));
+            WaitFor(() => Get<SerialTransmission>(form, "_SerialTransmission").DatasetCount == 1);
+            Click(form, "ToolStripMenuItem_SerialTransmission_Load_Click");
+            Assert.Equal(new[] { "Time/" + name, "Time/Stroke" }, Panels(form));
+        }
+        finally
+        {
+            Get<SerialPort>(form, "_SerialPort").Close();
+            form.Dispose();
+            StopPair(pair, 43);
+        }
+        Directory.Delete(Path.GetDirectoryName(path), true);
     }
 }

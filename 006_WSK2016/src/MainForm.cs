@@ -267,7 +267,8 @@ namespace WSK2016
             this._Datasets = e.DataSets;
 
             // Mappings sent with the event win. Otherwise the current mappings are kept unless the
-            // new data's format differs from the stored one.
+            // new data's format differs from the stored one; a default mapping then takes the new
+            // format with it, so the next data is compared with the format the mapping was made for.
             if (e.VectorMappings != null)
             {
                 this._CurrentVectorMappings = e.VectorMappings;
@@ -277,6 +278,7 @@ namespace WSK2016
                 if (IsNewVectorMappingRequired(e.DataSets))
                 {
                     this._CurrentVectorMappings = GetDefaultVectorMapping(e.DataSets);
+                    this._CurrentDatasetVectorFormat = e.DataSets[0].GetCurrentDatasetVectorFormat();
                 }
             }
 
