@@ -71,26 +71,18 @@ public class WSK2016Tests
     }
 
     /// <summary>
-    /// Acts once on the first open form of type T, from a timer, so modal dialogs can be answered.
+    /// Acts once on the first modal window of type T (see InTurn).
     /// </summary>
     static System.Windows.Forms.Timer WhenShown<T>(Action<T> action) where T : Form
     {
-        System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-        timer.Interval = 200;
-        timer.Tick += delegate
+        return InTurn(form =>
         {
-            foreach (Form form in Application.OpenForms)
+            if (form is T)
             {
-                if (form is T && form.Visible)
-                {
-                    timer.Stop();
-                    action((T)form);
-                    return;
-                }
+                action((T)form);
             }
-        };
-        timer.Start();
-        return timer;
+            return form is T;
+        });
     }
 
     static void WaitFor(Func<bool> condition)
@@ -162,8 +154,8 @@ public class WSK2016Tests
     }
 
     /// <summary>
-    /// Answers the modal windows as they come up: each act in turn gets the top one until it
-    /// returns true.
+    /// Answers the modal windows as they come up, from a timer: each act in turn gets the top one
+    /// until it returns true.
     /// </summary>
     static System.Windows.Forms.Timer InTurn(params Func<Form, bool>[] acts)
     {
@@ -173,11 +165,17 @@ public class WSK2016Tests
         timer.Interval = 200;
         timer.Tick += delegate
         {
+            // stopped while an act runs, so that a loop it starts gets no second tick
+            timer.Stop();
             Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-            if (top != null && top != answered && queue.Count > 0 && queue.Peek()(top))
+            if (top != null && top != answered && queue.Peek()(top))
             {
                 answered = top;
                 queue.Dequeue();
+            }
+            if (queue.Count > 0)
+            {
+                timer.Start();
             }
         };
         timer.Start();
