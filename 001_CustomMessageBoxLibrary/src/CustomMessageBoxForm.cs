@@ -287,7 +287,7 @@ namespace CustomMessageBoxLibrary
 
             // When a row would exceed the usable width, a new row starts and its width restarts
             // from this button.
-            if(totolButtonWidth > (_MaxScreenWidth - ( borderWidth * 2 )) - 2)
+            if(totolButtonWidth > (_MaxScreenWidth - ( borderWidth * 2 )) - 2 && totolButtonWidth > buttonControls[i].Width)
             {
                //
                // We are greater than the max size, so we need to create a new line
@@ -348,7 +348,7 @@ namespace CustomMessageBoxLibrary
             tempWidth = 0;
             int buttonsInLine = 0;
 
-            while((tempWidth + buttonControls[controlCounter].Width) < (_MaxScreenWidth - ( borderWidth * 2 ) - 2))
+            while(buttonsInLine == 0 || (tempWidth + buttonControls[controlCounter].Width) <= (_MaxScreenWidth - ( borderWidth * 2 ) - 2))
             {
                tempWidth = tempWidth + buttonControls[controlCounter].Width;
                controlCounter++;
