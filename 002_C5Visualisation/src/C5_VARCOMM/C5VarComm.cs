@@ -114,7 +114,10 @@ namespace C5_VARCOMM
                {
                    // If any data is available on the Port
                    if ( serialPort1.BytesToRead > 0 )
+                   {
                          Received += serialPort1.Read(data, Received, len - Received);
+                         timeout = 1000;
+                   }
                }
                catch ( Exception ex )
                {
@@ -131,8 +134,8 @@ namespace C5_VARCOMM
                    return ( false );
                }
 
-               // The counter drops on every pass, including passes that received data, so a long
-               // block that arrives slowly can still time out.
+               // The counter drops on every pass and starts again whenever data arrives, so only a
+               // pause in the incoming data can time out.
                timeout--;
               
                if ( timeout < 1 )
@@ -494,10 +497,9 @@ namespace C5_VARCOMM
  
                     if ( Length > 0 )
                     {
-                       // A Length above VARCOMM_TRANSBUFFERSIZE makes ReceiveSerialData return
-                       // false; the cast to Int32 turns values of 2^31 and above negative, so the
-                       // read loop ends at once.
-                       if (!ReceiveSerialData(rdata, ((Int32)Length), silent))
+                       // A Length above VARCOMM_TRANSBUFFERSIZE returns false here, before the cast
+                       // to Int32 could turn it negative, so the copy below stays inside Data.
+                       if (Length > VARCOMM_TRANSBUFFERSIZE || !ReceiveSerialData(rdata, ((Int32)Length), silent))
                            return (false);
 
                        // The raw payload is copied before it is parsed, so CurveData.Data holds
