@@ -16,6 +16,7 @@ namespace C5_Visualisation
         #region Formbezogene Funktionen
         MainForm Main;
         byte Prog;
+        bool keepInput;
 
         public Diag1Form(MainForm main)
         {
@@ -30,6 +31,7 @@ namespace C5_Visualisation
         public void ShowWindow(byte prog)
         {
             Prog = prog;
+            keepInput = false;
             // Window aufmachen
             this.Show();
         }
@@ -50,11 +52,13 @@ namespace C5_Visualisation
         private void ProgramSettingsForm_Activated(object sender, EventArgs e)
         {
             // This runs on every activation, including when the warning message box closes, so the
-            // fields are refilled from the shared settings each time. SetLimits must come before
+            // fields are refilled from the shared settings each time, except once after a rejected
+            // store, when the entered values stay in the controls. SetLimits must come before
             // DisplayValues so values are set against the current limits. SetLanguageTexts refills
             // cBTM2 after DisplayValues has selected an index. MenEna runs last to fix visibility.
             SetLimits();
-            DisplayValues();
+            if (keepInput) keepInput = false;
+            else DisplayValues();
             SetLanguageTexts();
             MenEna();
         }
@@ -302,6 +306,15 @@ namespace C5_Visualisation
         /// <returns>True wenn Werte ok</returns>
         private bool ParseValues()
         {
+            // Nothing is written to the shared settings unless the range check passes. The
+            // checks use the non-short-circuit & so every field is read. Depth fields hidden by
+            // MenEna count as valid, so a value in them that is out of range cannot block saving
+            // when no analog depth sensor is configured.
+            if (!(nE2.IsOK & nE3.IsOK & nE4.IsOK & (nE5.IsOK | !nE5.Visible) & nE6.IsOK & nE7.IsOK
+                & nE8.IsOK & nE9.IsOK & nE10.IsOK & nE11.IsOK & nE12.IsOK & nE13.IsOK & nE14.IsOK
+                & nE15.IsOK & nE16.IsOK & (nE17.IsOK | !nE17.Visible) & (nE18.IsOK | !nE18.Visible)))
+                return false;
+
             // UTF-7 can need several bytes for one character, so the byte count may exceed the
             // text length. The loop always fills exactly ProgName.Length bytes. It truncates
             // longer names and pads shorter ones with 0. For example, "AB" gives 'A', 'B', then
@@ -322,9 +335,9 @@ namespace C5_Visualisation
             // Saving from this screen always marks the program as diagram type 1.
             C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].DiagrammType = 1;
 
-            // ParseValues writes all fields into the shared settings before the range check. The
-            // result only decides whether the caller sends and closes. Rejected input stays in
-            // memory, and the next Activated reload shows it again.
+            // ParseValues writes all fields into the shared settings only after the range check at
+            // the top has passed. The result decides whether the caller sends and closes. Rejected
+            // input is not written; it stays in the controls after the warning.
             C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].MIFact = nE2.Value;
             C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].NA1 = nE3.Value;
             C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].TM1 = nE4.Value;
@@ -346,14 +359,7 @@ namespace C5_Visualisation
             // DisplayValues would later reset that to 0.
             C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].CL2 = (byte)cBTM2.SelectedIndex;
 
-            // The checks use the non-short-circuit & so every field is read. Depth fields hidden
-            // by MenEna count as valid, so a value in them that is out of range cannot block
-            // saving when no analog depth sensor is configured.
-            if (nE2.IsOK & nE3.IsOK & nE4.IsOK & (nE5.IsOK | !nE5.Visible) & nE6.IsOK & nE7.IsOK
-                & nE8.IsOK & nE9.IsOK & nE10.IsOK & nE11.IsOK & nE12.IsOK & nE13.IsOK & nE14.IsOK 
-                & nE15.IsOK & nE16.IsOK & (nE17.IsOK | !nE17.Visible) & (nE18.IsOK | !nE18.Visible))  
-                return true;
-            return false;
+            return true;
         }
 
         /// <summary>
@@ -370,6 +376,7 @@ namespace C5_Visualisation
             }
             else
             {
+                keepInput = true;
                 MessageBox.Show(Main.Rm.GetString("MbOutOfRange"), Main.Rm.GetString("MbHWarning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
