@@ -282,6 +282,23 @@ namespace C5_Visualisation
         {
             Boolean OK = true;
 
+            // Hidden depth fields do not block saving, whatever value they hold.
+            if (nE2.IsOK && nE3.IsOK && nE4.IsOK && (nE5.IsOK || !nE5.Visible) &&
+                nE6.IsOK && nE7.IsOK && nE8.IsOK && nE9.IsOK &&
+                nE11.IsOK && nE12.IsOK && nE14.IsOK && nE15.IsOK && nE16.IsOK &&
+                (nE17.IsOK || !nE17.Visible) && (nE18.IsOK || !nE18.Visible)) 
+            {
+                OK = true;
+            }
+            else
+            {
+                OK = false;
+            }
+            if (!OK)
+            {
+                return OK;
+            }
+
             // The name is copied into the fixed-length byte array. Longer input is cut off and the
             // rest is filled with zeros, e.g. 3 name bytes in a 40-byte field leave 37 zero bytes.
             byte[] name = System.Text.Encoding.UTF7.GetBytes(tBProgName.Text);
@@ -297,8 +314,7 @@ namespace C5_Visualisation
                 }
             }
 
-            // All fields are copied into the settings before the range check below. A failed check
-            // leaves the edited values in memory and only skips sending.
+            // The range check above has passed, so all fields are copied into the settings.
             C5VarCommData.Settings.Prog[Prog].DiagrammType = 3; // Diag3
             C5VarCommData.Settings.Prog[Prog].MIFact = nE2.Value;
             C5VarCommData.Settings.Prog[Prog].NA1 = nE3.Value;
@@ -320,18 +336,6 @@ namespace C5_Visualisation
 
             C5VarCommData.Settings.Prog[Prog].CL2 = (Byte)(cBTM2.SelectedIndex);
 
-            // Hidden depth fields do not block saving, whatever value they hold.
-            if (nE2.IsOK && nE3.IsOK && nE4.IsOK && (nE5.IsOK || !nE5.Visible) &&
-                nE6.IsOK && nE7.IsOK && nE8.IsOK && nE9.IsOK &&
-                nE11.IsOK && nE12.IsOK && nE14.IsOK && nE15.IsOK && nE16.IsOK &&
-                (nE17.IsOK || !nE17.Visible) && (nE18.IsOK || !nE18.Visible)) 
-            {
-                OK = true;
-            }
-            else
-            {
-                OK = false;
-            }
             return OK;
         }
 
