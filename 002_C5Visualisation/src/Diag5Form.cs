@@ -14,6 +14,7 @@ namespace C5_Visualisation
     {
         private MainForm Main;
         private byte Prog;
+        private bool valuesShown;
         private System.ComponentModel.IContainer components;
         private Label labelCaption;
         private GroupBox groupBoxSystem;
@@ -73,6 +74,7 @@ namespace C5_Visualisation
         public void ShowWindow(byte prog)
         {
             Prog = prog;
+            valuesShown = false;
             Show();
         }
 
@@ -87,7 +89,11 @@ namespace C5_Visualisation
         private void ProgramSettingsForm_Activated(object sender, EventArgs e)
         {
             SetLimits();
-            DisplayValues();
+            if (!valuesShown)
+            {
+                DisplayValues();
+                valuesShown = true;
+            }
             SetLanguageTexts();
             MenEna();
         }
@@ -246,6 +252,12 @@ namespace C5_Visualisation
 
         private bool ParseValues()
         {
+            // The depth fields count only while visible, so with ADepthScale below 0.001 an
+            // out-of-range depth does not block storing.
+            if (!nE2.IsOK || !nE3.IsOK || !nE4.IsOK || !nE5.IsOK || !nE6.IsOK || !nE7.IsOK || !nE8.IsOK || !nE9.IsOK || (!nE10.IsOK && nE10.Visible) || (!nE11.IsOK && nE11.Visible))
+            {
+                return false;
+            }
             // UTF-7 can take several bytes per character, so MaxLength does not bound the byte
             // count; this loop does. Bytes past the array length are dropped and the rest is
             // zero-filled, e.g. a 3-byte name leaves every byte from index 3 on at 0x00.
@@ -277,16 +289,7 @@ namespace C5_Visualisation
             // SetLanguageTexts is part of the stored value.
             C5VarCommData.Settings.Prog[Prog].CL1 = (byte)cBTM1.SelectedIndex;
 
-            // The depth fields count only while visible, so with ADepthScale below 0.001 an
-            // out-of-range depth does not block storing.
-            if (!nE2.IsOK || !nE3.IsOK || !nE4.IsOK || !nE5.IsOK || !nE6.IsOK || !nE7.IsOK || !nE8.IsOK || !nE9.IsOK || (!nE10.IsOK && nE10.Visible) || (!nE11.IsOK && nE11.Visible))
-            {
-                return false;
-            }
-            else
-            {
-                return true;
-            }
+            return true;
         }
 
         private void toolStripButton1_Click(object sender, EventArgs e)
