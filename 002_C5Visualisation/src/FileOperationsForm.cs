@@ -67,8 +67,14 @@ namespace C5_Visualisation
 
         private void menena()
         {
-            string[] files = Directory.GetFiles(MainForm.MySettings.StorePath);
-            string[] folders = Directory.GetDirectories(MainForm.MySettings.StorePath);
+            try
+            {
+                string[] files = Directory.GetFiles(MainForm.MySettings.StorePath);
+                string[] folders = Directory.GetDirectories(MainForm.MySettings.StorePath);
+            }
+            catch (Exception)
+            {
+            }
         }
 
 
@@ -225,10 +231,21 @@ namespace C5_Visualisation
                 // The file is read as a string and parsed from a StringReader. This way, the
                 // utf-16 name in the XML declaration does not have to match the UTF-8 bytes on
                 // disk.
-                using (StringReader sw = new StringReader(System.IO.File.ReadAllText(dlg.FileName)))
+                try
                 {
-                    XmlSerializer deserializer = new XmlSerializer(typeof(C5VarCommData.SettingsStruct));
-                    tmpSet = deserializer.Deserialize(sw) as C5VarCommData.SettingsStruct;
+                    using (StringReader sw = new StringReader(System.IO.File.ReadAllText(dlg.FileName)))
+                    {
+                        XmlSerializer deserializer = new XmlSerializer(typeof(C5VarCommData.SettingsStruct));
+                        tmpSet = deserializer.Deserialize(sw) as C5VarCommData.SettingsStruct;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    richTextBox1.SelectionColor = System.Drawing.Color.Red;
+                    richTextBox1.SelectedText = Main.Rm.GetString("InvalidData") + "\n";
+                    MessageBox.Show(Main.Rm.GetString("InvalidData") + "\n\n" + ex.Message, Main.Rm.GetString("MbHError"),
+                                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 // Both ID fields must equal these fixed values, or the file is refused. No data is
@@ -299,10 +316,21 @@ namespace C5_Visualisation
             dlg.Multiselect = false;
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                using (StringReader sw = new StringReader(System.IO.File.ReadAllText(dlg.FileName)))
+                try
                 {
-                    XmlSerializer deserializer = new XmlSerializer(typeof(C5VarCommData.SettingsStruct));
-                    tmpSet = deserializer.Deserialize(sw) as C5VarCommData.SettingsStruct;
+                    using (StringReader sw = new StringReader(System.IO.File.ReadAllText(dlg.FileName)))
+                    {
+                        XmlSerializer deserializer = new XmlSerializer(typeof(C5VarCommData.SettingsStruct));
+                        tmpSet = deserializer.Deserialize(sw) as C5VarCommData.SettingsStruct;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    richTextBox1.SelectionColor = System.Drawing.Color.Red;
+                    richTextBox1.SelectedText = Main.Rm.GetString("InvalidData") + "\n";
+                    MessageBox.Show(Main.Rm.GetString("InvalidData") + "\n\n" + ex.Message, Main.Rm.GetString("MbHError"),
+                                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 // This is the same ID check as in the full load. A file that fails it changes
