@@ -320,8 +320,8 @@ namespace C5_Visualisation {
         }
 
         private void buttonForwards_Click(object sender, EventArgs e) {
-            if (!UpdateCommandValues()){
-                return; // fehlerhafte werte eingegeben
+            if (nEMaxTorque.IsOK){
+                UpdateCommandValues(); // the stop command is sent even with an invalid entry
             }
             //werte senden
             C5VarCommData.PCCommand.Command = 15; // stop
