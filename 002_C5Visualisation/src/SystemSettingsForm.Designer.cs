@@ -8,11 +8,13 @@ namespace C5_Visualisation
     public class SystemSettingsForm : Form
     {
         private MainForm Main;
+        private bool valuesLoaded = false;
 
         public SystemSettingsForm(MainForm main)
         {
             Main = main;
             InitializeComponent();
+            this.VisibleChanged += new System.EventHandler(this.SystemSettingsForm_VisibleChanged);
         }
 
         #region Methoden
@@ -109,8 +111,16 @@ namespace C5_Visualisation
             textBoxDeviceName.MaxLength = 40;         // muss wie übertragene Struktur sein
 
         }
+        private void SystemSettingsForm_VisibleChanged(object sender, System.EventArgs e)
+        {
+            if (!this.Visible)
+                valuesLoaded = false;
+        }
         private void SystemSettingsForm_Activated(object sender, System.EventArgs e)
         {
+            if (valuesLoaded)
+                return;
+            valuesLoaded = true;
             C5_VARCOMM.C5VarComm.ReceiveVarBlock(0, false);
 
             nEGearSetRatio.Value = C5_VARCOMM.C5VarCommData.Settings.SysConst.GearSetRatio;
