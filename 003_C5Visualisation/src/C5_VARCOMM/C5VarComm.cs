@@ -109,8 +109,8 @@ namespace C5_VARCOMM
         #region Serielle Übertragung
         /// <summary>
         /// Blocks until exactly len bytes are in data or about 1000 loop passes with 1 ms sleeps
-        /// have run. The counter counts down on every pass, even when bytes arrive, so it limits
-        /// the whole transfer, not only idle time.
+        /// have run without any bytes arriving. The counter starts again whenever bytes arrive, so
+        /// it limits idle time, not the whole transfer.
         /// </summary>
         private static bool ReceiveSerialData(byte[] data, int len, bool silent = false)
         {
@@ -127,7 +127,10 @@ namespace C5_VARCOMM
                     // Read only when bytes are waiting, so ReadTimeout never fires here; a partial
                     // read simply continues at offset received.
                     if (serialPort1.BytesToRead > 0)
+                    {
                         received += serialPort1.Read(data, received, len - received);
+                        timeout = 1000;
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -345,9 +348,9 @@ namespace C5_VARCOMM
                     // A length of 0 means no curve; the header keeps its previous values.
                     if (curveLength > 0)
                     {
-                        // A length above 100000 makes ReceiveSerialData return false, so the copy
+                        // A length above 100000 returns false here, so the copy
                         // below stays inside Data.
-                        if (!ReceiveSerialData(buffer, (int)curveLength, silent))
+                        if (curveLength > VARCOMM_TRANSBUFFERSIZE || !ReceiveSerialData(buffer, (int)curveLength, silent))
                             return false;
                         for (int i = 0; i < curveLength; i++)
                             C5VarCommData.CurveData.Data[i] = buffer[i];
