@@ -66,8 +66,14 @@ namespace C5_Visualisation
 
         private void menena()
         {
-            string[] fileses=Directory.GetFiles(MainForm.MySettings.StorePath);
-            string[] directorys=Directory.GetDirectories(MainForm.MySettings.StorePath);;
+            try
+            {
+                string[] fileses=Directory.GetFiles(MainForm.MySettings.StorePath);
+                string[] directorys=Directory.GetDirectories(MainForm.MySettings.StorePath);;
+            }
+            catch (Exception)
+            {
+            }
         }
 
         private void toolStripButton1_Click(object sender, EventArgs e)        // store curve
@@ -202,7 +208,20 @@ namespace C5_Visualisation
                 using (StringReader reader = new StringReader(File.ReadAllText(opendlg.FileName)))
                 {
                     XmlSerializer xml = new XmlSerializer(typeof(C5VarCommData.SettingsStruct));
-                    Set = (C5VarCommData.SettingsStruct)(xml.Deserialize(reader));
+                    try
+                    {
+                        Set = (C5VarCommData.SettingsStruct)(xml.Deserialize(reader));
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        richTextBox1.SelectionColor = Color.Red;
+                        richTextBox1.SelectedText = Main.Rm.GetString("InvalidData") + "\n";
+                        MessageBox.Show(Main.Rm.GetString("InvalidData"),
+                                        Main.Rm.GetString("MbHError"),
+                                        MessageBoxButtons.OK,
+                                        MessageBoxIcon.Error);
+                        return;
+                    }
                 }
                 // Only files whose ID1 and ID2 equal these two constants are accepted; anything
                 // else is rejected before the machine's settings are touched.
@@ -275,7 +294,20 @@ namespace C5_Visualisation
                 using (StringReader reader = new StringReader(File.ReadAllText(opendlg.FileName)))
                 {
                     XmlSerializer xml = new XmlSerializer(typeof(C5VarCommData.SettingsStruct));
-                    Set = (C5VarCommData.SettingsStruct)(xml.Deserialize(reader));
+                    try
+                    {
+                        Set = (C5VarCommData.SettingsStruct)(xml.Deserialize(reader));
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        richTextBox1.SelectionColor = Color.Red;
+                        richTextBox1.SelectedText = Main.Rm.GetString("InvalidData") + "\n";
+                        MessageBox.Show(Main.Rm.GetString("InvalidData"),
+                                        Main.Rm.GetString("MbHError"),
+                                        MessageBoxButtons.OK,
+                                        MessageBoxIcon.Error);
+                        return;
+                    }
                 }
                 if (Set.ID1 != 136316704 || Set.ID2 != 4158650591)
                 {
