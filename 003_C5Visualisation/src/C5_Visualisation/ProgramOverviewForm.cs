@@ -36,11 +36,15 @@ namespace C5_Visualisation
         }
         byte prog = 0;
         byte copyProg = 0;
+        bool localChanges = false;
         private void ProgramSettingsForm_Activated(object sender, EventArgs e)
         {
-            // Reloads settings block 0 from the controller so the list below is rebuilt from
-            // current data.
-            C5VarComm.ReceiveVarBlock(0, false);
+            // Reloads settings block 0 from the controller, unless local changes are not yet
+            // sent, so the list below is rebuilt from current data.
+            if (!localChanges)
+            {
+                C5VarComm.ReceiveVarBlock(0, false);
+            }
             MenEna();
             UpdateProgList();
             bt4.Enabled = false;
@@ -74,6 +78,7 @@ namespace C5_Visualisation
             // Writes settings block 0 back before hiding; toolStripButton3_Click hides without
             // sending.
             C5VarComm.SendVarBlock(0);
+            localChanges = false;
             this.Hide();
         }
         private void toolStripButton2_Click(object sender, EventArgs e)
@@ -86,6 +91,7 @@ namespace C5_Visualisation
         }
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
+            localChanges = false;
             this.Hide();
         }
         private void dGVPrograms_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -114,6 +120,7 @@ namespace C5_Visualisation
         private void bt5_Click(object sender, EventArgs e)
         {
             C5VarCommData.ProgStruct.Copy(C5VarCommData.Settings.Prog[prog],C5VarCommData.Settings.Prog[copyProg]);
+            localChanges = true;
             UpdateProgList();
         }
 
@@ -127,6 +134,7 @@ namespace C5_Visualisation
             {
                 return;
             }
+            localChanges = true;
             for (int i = 0; i < C5VarCommData.Settings.Prog[prog].ProgName.Length; i++)
             {
                 C5VarCommData.Settings.Prog[prog].ProgName[i] = 0;
