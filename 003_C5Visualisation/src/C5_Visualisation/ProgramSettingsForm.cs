@@ -13,6 +13,7 @@ namespace C5_Visualisation {
         MainForm Main;
         SpeedcalculatorForm SpeedCalculator;
         byte Prog;
+        bool ValuesShown;
     
 
         /// <summary>
@@ -31,6 +32,7 @@ namespace C5_Visualisation {
         /// </summary>
         public void ShowWindow(byte prog) {
             Prog = prog;
+            ValuesShown = false;
             this.Show();
         }
 
@@ -69,12 +71,15 @@ namespace C5_Visualisation {
         }
 
         /// <summary>
-        /// Runs on every activation, not only on the first one, so a form reused through ShowWindow
-        /// for another program number reloads that program's stored values. Any edits that were not
-        /// stored are replaced.
+        /// The stored values are loaded on the first activation after ShowWindow, so a form reused
+        /// for another program number reloads that program's stored values, while edits stay when
+        /// the form is activated again after a message box or the speed calculator.
         /// </summary>
         private void ProgramSettingsForm_Activated(object sender, EventArgs e) {
-            DisplayValues();
+            if (!ValuesShown) {
+                DisplayValues();
+                ValuesShown = true;
+            }
             // SetLanguageTexts sets this label again right after, so the program number text shown
             // here is overwritten.
             labelProgtext.Text = "Programm " + (Prog + 1).ToString();
