@@ -103,7 +103,7 @@ namespace Visualisation
 					NESelectionStart++;
 				}
 				this.SelectionStart = NESelectionStart;
-				if(this.Text == s)
+				if(this.Text == s || this.Text == "-"+s)
 				{
 					number = (float)0.0;
 				}
