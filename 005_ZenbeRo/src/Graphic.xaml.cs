@@ -198,7 +198,7 @@ namespace ZenbeRo
                 Graphic graphWpfControl = (Graphic)o;
                 // The inner control receives its own list built from the array, so later edits to
                 // that array do not reach it.
-                if (graphWpfControl != null) graphWpfControl.GraphControl.CustomGraphColors = new List<System.Drawing.Color>((Color[])args.NewValue);
+                if (graphWpfControl != null) graphWpfControl.GraphControl.CustomGraphColors = new List<System.Drawing.Color>((Color[])args.NewValue ?? new[] {System.Drawing.Color.Blue, System.Drawing.Color.Red});
             }));
 
         public Color[] CustomGraphColors
@@ -298,10 +298,9 @@ namespace ZenbeRo
             "GraphCursorDashStyle", typeof(DashStyle), typeof(Graphic), new PropertyMetadata(DashStyle.Solid, delegate(DependencyObject o, DependencyPropertyChangedEventArgs args)
             {
                 Graphic graphWpfControl = (Graphic)o;
-                // Unlike the other cursor settings, this one is forwarded only after load. Until
-                // then, the constructor's copy of the default value is what the inner control
-                // uses.
-                if (graphWpfControl.IsLoaded) graphWpfControl.GraphControl.GraphCursorDashStyle = (DashStyle)args.NewValue;
+                // Like the other cursor settings, this one is forwarded to the inner control as
+                // soon as it changes.
+                if (graphWpfControl != null) graphWpfControl.GraphControl.GraphCursorDashStyle = (DashStyle)args.NewValue;
             }));
 
         public DashStyle GraphCursorDashStyle
