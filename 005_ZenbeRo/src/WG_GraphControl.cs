@@ -804,7 +804,7 @@ namespace ZenbeRo
                 gfx.DrawString(s, label, brushFore, panelLocation[0].X + panelSize[0].Width / 2 - size.Width / 2, sizeBitmap.Height - size.Height * 1.5f);
             }
 
-            for (int i = 0; i < _VectorMappingList.Count; i++)
+            for (int i = 0; i < Math.Min(_VectorMappingList.Count, _LabelYNames.Count); i++)
             {
                 SizeF size = gfx.MeasureString(_LabelYNames[i], label);
                 // Y axis name shifted to the right
@@ -839,7 +839,7 @@ namespace ZenbeRo
             Size[] panelSize = GetPanelSize(Size, _IsTitleDisplayedOnControl, _VectorMappingList.Count);
             List<Point> panelLocation = GetPanelLocations(panelSize, _IsTitleDisplayedOnControl);
 
-            for (int i = 0; i < this.Controls.Count; i++)
+            for (int i = 0; i < this.Controls.Count && i < panelSize.Length; i++)
             {
                 // Panels are kept at least 20 x 10 px, so very small controls still produce panels
                 // with a valid size.
@@ -1008,10 +1008,14 @@ namespace ZenbeRo
         {
             if (_DatasetList == null || _DatasetList.Count < 1)
             {
+                this.Controls.Clear();
+                _GraphPanels.Clear();
                 return;
             }
             if (_VectorMappingList == null || _VectorMappingList.Count < 1)
             {
+                this.Controls.Clear();
+                _GraphPanels.Clear();
                 return;
             }
 
@@ -1554,10 +1558,11 @@ namespace ZenbeRo
                 top = temp;
             }
 
-            _DisplayBoundaryBuffer[index].XMin = left;
-            _DisplayBoundaryBuffer[index].XMax = right;
-            _DisplayBoundaryBuffer[index].YMin = bottom;
-            _DisplayBoundaryBuffer[index].YMax = top;
+            // A NaN bound is not written, in the buffer as in the panel, whose setters skip NaN.
+            if (!double.IsNaN(left)) _DisplayBoundaryBuffer[index].XMin = left;
+            if (!double.IsNaN(right)) _DisplayBoundaryBuffer[index].XMax = right;
+            if (!double.IsNaN(bottom)) _DisplayBoundaryBuffer[index].YMin = bottom;
+            if (!double.IsNaN(top)) _DisplayBoundaryBuffer[index].YMax = top;
             // A live panel is updated only if it exists. Otherwise the boundary waits in the
             // buffer.
             if (index < _GraphPanels.Count)
@@ -1632,7 +1637,7 @@ namespace ZenbeRo
                     {
                         _GraphColors = _CustomGraphColors;
                         // Custom mode without custom colours falls back to the default palette.
-                        if (_GraphColors == null)
+                        if (_GraphColors == null || _GraphColors.Count == 0)
                         {
                             _GraphColors = WG_DefaultVisuals.DefaultColors(_DatasetList.Count);
                         }
@@ -1762,7 +1767,7 @@ namespace ZenbeRo
             int Width = size.Width;
             // Each row is 1.5 text heights high, with one spare row. Example: 10 datasets in 3
             // columns at a text height of 20 give 20 * 1.5 * (10 / 3 + 1) = 120 px.
-            int Height = (int)((size1.Height * 1.5) * (_DatasetList.Count / VisibleColumns + 1));
+            int Height = (int)((size1.Height * 1.5) * (_DatasetList.Count / Math.Max(VisibleColumns, 1) + 1));
 
             bmp = new Bitmap(Width, Height);
             gfx = Graphics.FromImage(bmp);
@@ -1783,7 +1788,7 @@ namespace ZenbeRo
                 }
                 // Colours are indexed by the absolute dataset index, so a legend continued on a
                 // later page keeps the right colour for each name.
-                SolidBrush Color = new SolidBrush(_GraphColors[j + titleStartIndex]);
+                SolidBrush Color = new SolidBrush(_GraphColors[(j + titleStartIndex) % _GraphColors.Count]);
                 p.X = (float)spacing + c * (size1.Width + (float)spacing);
                 p.Y = Line * (float)1.5 * size1.Height + size1.Height;
                 gfx.FillRectangle(Color, p.X, p.Y - mark.Height / 2, mark.Width, mark.Height);
@@ -1872,7 +1877,7 @@ namespace ZenbeRo
             using (Graphics gfx = Graphics.FromImage(image))
             {
                 DrawLabels(gfx, sizeResizedBitmap, foreColor, backColor, _IsTitleDisplayedOnPrint, dpi);
-                for (int i = 0; i < _VectorMappingList.Count; i++)
+                for (int i = 0; i < _VectorMappingList.Count && i < _GraphPanels.Count; i++)
                 {
                     // Each panel renders its own bitmap at the print size and resolution,
                     // independent of its on-screen size.
