@@ -49,6 +49,7 @@ namespace ZenbeRo
         private Size _IndependentPanelSize;
         private Color _IndependentForeColor;
         private Color _IndependentBackColor;
+        private float _IndependentFontSize;
         #endregion
         #region Events
         public event UserInteractionEventHandler UserInteraction
@@ -508,9 +509,8 @@ namespace ZenbeRo
                 float fontSzScale = 7f;
                 if (e.IsIndependent)
                 {
-                    // Font size scales with the geometric mean of the DPI against 96: at 300 x 300
-                    // DPI this gives 8 * 300 / 96 = 25 points.
-                    fontSzScale = 8f * (float)Math.Sqrt(e.DPI.X * e.DPI.Y) / 96f;
+                    // Font size is the one the margins were reserved for in CreateIndependentBitmap.
+                    fontSzScale = _IndependentFontSize;
                 }
                 else
                 {
@@ -705,6 +705,7 @@ namespace ZenbeRo
             _IndependentPanelSize = new Size(sizeBitmap.Width, sizeBitmap.Height);
             _IndependentForeColor = foreColor;
             _IndependentBackColor = backColor;
+            _IndependentFontSize = scaleFontSize;
             Point point = new Point();
             Size size = new Size();
             using (Graphics g = System.Drawing.Graphics.FromImage(graphBmp))
