@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Runtime.Serialization;
 
 namespace ZenbeRo
 {
@@ -19,6 +20,7 @@ namespace ZenbeRo
             OnGraphControl
         }
         private WG_PointD _CursorPoint;
+        [NonSerialized]
         private Pen _CursorStyle;
         private LabelStyles _LabelStyle;
         private Int32 _DataIndex;
@@ -58,6 +60,13 @@ namespace ZenbeRo
             _VectorIndex = -1;
         }
 
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            if (_CursorStyle == null)
+                _CursorStyle = new Pen(Color.Red);
+        }
 
         public Double X
         {
