@@ -155,7 +155,8 @@ namespace WSK2016
             // The combo box was already filled by CheckBoxY_CheckedChanged, raised while
             // GetPreviousVectorSelections set the checkboxes. The saved index is a position in
             // that list, so it maps to whatever Y column now sits at that position.
-            comboBoxThresholdAxes.SelectedIndex = _ThresholdSelectionIndex;
+            if (_ThresholdSelectionIndex < comboBoxThresholdAxes.Items.Count)
+                comboBoxThresholdAxes.SelectedIndex = _ThresholdSelectionIndex;
             // Set after SelectedIndex, because changing the selection clears the text box.
             textBoxThreshold.Text = String.Format("{0}", _ThresholdValue);
             if (_ThresholdIsRisingEdge == true)
@@ -285,6 +286,9 @@ namespace WSK2016
         #region Event Functions --------------------------------------------
         private void RadioButtonX_CheckedChanged(object sender, EventArgs e)
         {
+            RadioButton radioButton = sender as RadioButton;
+            if (radioButton != null && radioButton.Checked)
+                _ThresholdVectorIndexX = groupBox_XAxisSelection.Controls.IndexOf(radioButton);
             button_Show.Enabled = true;
         }
 
