@@ -1070,17 +1070,12 @@ namespace WSK2016
                             this._SaveFileDialog.FileName = unsavedData[0].SourceName;
                             if (this._SaveFileDialog.ShowDialog() == DialogResult.OK)
                             { // save each file in it
-                                // The part after the last dot is the extension, and the parts
-                                // before it are joined again without their dots. For measure.kxml
+                                // The extension of the chosen file is split off, and the path
+                                // before it is kept whole. For measure.kxml
                                 // this gives measure and kxml, and the files become
                                 // measure_000.kxml, measure_001.kxml and so on.
-                                string[] splittedFileName = this._SaveFileDialog.FileName.Split('.');
-                                string fileName = "";
-                                string fileEnding = splittedFileName[splittedFileName.Length - 1];
-                                for (int j = 0; j < splittedFileName.Length - 1; j++) // -1 wegen Dateiendung
-                                {
-                                    fileName += splittedFileName[j];
-                                }
+                                string fileName = Path.ChangeExtension(this._SaveFileDialog.FileName, null);
+                                string fileEnding = Path.GetExtension(this._SaveFileDialog.FileName).TrimStart('.');
 
                                 // check for existing file
                                 for (int j = 0; j < unsavedData.Count; j++)
@@ -1247,13 +1242,8 @@ namespace WSK2016
                                 this._SaveFileDialog.FileName = unsavedData[0].SourceName;
                                 if (this._SaveFileDialog.ShowDialog() == DialogResult.OK)
                                 {
-                                    string[] splittedFileName = this._SaveFileDialog.FileName.Split('.');
-                                    string fileName = "";
-                                    string fileEnding = splittedFileName[splittedFileName.Length - 1];
-                                    for (int j = 0; j < splittedFileName.Length - 1; j++)
-                                    {
-                                        fileName += splittedFileName[j];
-                                    }
+                                    string fileName = Path.ChangeExtension(this._SaveFileDialog.FileName, null);
+                                    string fileEnding = Path.GetExtension(this._SaveFileDialog.FileName).TrimStart('.');
                                     for (int j = 0; j < unsavedData.Count; j++)
                                     {
                                         XML_Data dataSource = (XML_Data)unsavedData[j].DataSource;
