@@ -237,14 +237,16 @@ namespace WSK2016
                 {
                 }
             }
-            _SerialPort.BaudRate = BaudRates[comboBox_BaudRate.SelectedIndex];
             // _Parity and _StopBits are kept current by the SelectedIndexChanged handlers. These
             // fire when GetPreviousSettings sets the selection and when the user changes it.
             _SerialPort.Parity = _Parity;
             _SerialPort.StopBits = _StopBits;
-            _SerialPort.PortName = comboBox_ComPort.Text;
             try
             {
+                _SerialPort.BaudRate = comboBox_BaudRate.SelectedIndex >= 0
+                    ? BaudRates[comboBox_BaudRate.SelectedIndex]
+                    : int.Parse(comboBox_BaudRate.Text);
+                _SerialPort.PortName = comboBox_ComPort.Text;
                 // On failure the message is shown, the dialog stays open and nothing is saved.
                 // Settings are therefore written only after a successful open.
                 _SerialPort.Open();
