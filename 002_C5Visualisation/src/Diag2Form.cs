@@ -357,6 +357,27 @@ namespace C5_Visualisation {
 		//parse values into own datastore
 		//to be sent later on
 		private bool ParseValues(){
+			//check if everything is all right
+			if( !nE2.IsOK ||
+				!nE3.IsOK ||
+				!nE4.IsOK ||
+				!nE5.IsOK ||
+				!nE6.IsOK ||
+				!nE7.IsOK ||
+				!nE8.IsOK ||
+				!nE9.IsOK ||
+				!nE10.IsOK ||
+				!nE11.IsOK ||
+				!nE12.IsOK ||
+				!nE13.IsOK ||
+				!nE14.IsOK ||
+				!nE15.IsOK ||
+				!nE16.IsOK ||
+				//only if activated check it out
+				( !nE17.IsOK && nE17.Visible==true) ||
+				( !nE18.IsOK && nE18.Visible==true) ){
+				return false;
+			}
 			//program name
 			byte[] x = System.Text.Encoding.UTF7.GetBytes( tBProgName.Text );
 			//copy program name
@@ -398,27 +419,6 @@ namespace C5_Visualisation {
 			// set up by DisplayValues.
 			C5VarCommData.Settings.Prog[Prog].CL2=(byte)cBTM2.SelectedIndex;
 
-			//check if everything is all right
-			if( !nE2.IsOK ||
-				!nE3.IsOK ||
-				!nE4.IsOK ||
-				!nE5.IsOK ||
-				!nE6.IsOK ||
-				!nE7.IsOK ||
-				!nE8.IsOK ||
-				!nE9.IsOK ||
-				!nE10.IsOK ||
-				!nE11.IsOK ||
-				!nE12.IsOK ||
-				!nE13.IsOK ||
-				!nE14.IsOK ||
-				!nE15.IsOK ||
-				!nE16.IsOK ||
-				//only if activated check it out
-				( !nE17.IsOK && nE17.Visible==true) ||
-				( !nE18.IsOK && nE18.Visible==true) ){
-				return false;
-			}
 			return true;
 		}
 		#endregion
