@@ -247,8 +247,26 @@ namespace C5_Visualisation
 
         private Boolean ParseValues()
         {
-            // Every field is copied into the shared program settings before any range check, so a
-            // false return leaves the edited values in Settings.Prog[Prog] without sending them.
+            // Nothing is copied into the shared program settings unless every check passes.
+            if (!this.nE2.IsOK) return false;
+            if (!this.nE3.IsOK) return false;
+            if (!this.nE4.IsOK) return false;
+            if (!this.nE5.IsOK) return false;
+            if (!this.nE6.IsOK) return false;
+            if (!this.nE7.IsOK) return false;
+            // The depth fields are validated only while visible, i.e. while ADepthScale >= 0.001.
+            if (!this.nE8.IsOK && this.nE8.Visible) return false;
+            if (!this.nE9.IsOK && this.nE9.Visible) return false;
+
+            if (!this.nE11.IsOK) return false;
+            if (!this.nE12.IsOK) return false;
+            
+            if (!this.nE14.IsOK) return false;
+            if (!this.nE15.IsOK) return false;
+            if (!this.nE16.IsOK) return false;
+            if (!this.nE17.IsOK && this.nE17.Visible) return false;
+            if (!this.nE18.IsOK && this.nE18.Visible) return false;
+
             byte[] name = System.Text.Encoding.UTF7.GetBytes(this.tBProgName.Text);
             // The whole fixed-size buffer is rewritten. Bytes past the name are zeroed so a
             // shorter name leaves none of the old one behind. Bytes beyond the buffer length are
@@ -288,26 +306,6 @@ namespace C5_Visualisation
 
             C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].CL1 = (byte)this.cBTM1.SelectedIndex;
             C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].CL2 = (byte)this.cBTM2.SelectedIndex;
-
-            if (!this.nE2.IsOK) return false;
-            if (!this.nE3.IsOK) return false;
-            if (!this.nE4.IsOK) return false;
-            if (!this.nE5.IsOK) return false;
-            if (!this.nE6.IsOK) return false;
-            if (!this.nE7.IsOK) return false;
-            // The depth fields are validated only while visible, i.e. while ADepthScale >= 0.001.
-            // Hidden values are still copied above.
-            if (!this.nE8.IsOK && this.nE8.Visible) return false;
-            if (!this.nE9.IsOK && this.nE9.Visible) return false;
-
-            if (!this.nE11.IsOK) return false;
-            if (!this.nE12.IsOK) return false;
-            
-            if (!this.nE14.IsOK) return false;
-            if (!this.nE15.IsOK) return false;
-            if (!this.nE16.IsOK) return false;
-            if (!this.nE17.IsOK && this.nE17.Visible) return false;
-            if (!this.nE18.IsOK && this.nE18.Visible) return false;
 
             return true;
         }
