@@ -210,6 +210,13 @@ namespace C5_Visualisation
 
         private bool ParseValues()
         {
+            // Depth fields are only checked while visible, so out-of-range hidden values do not
+            // block saving.
+            if (!nE2.IsOK || !nE3.IsOK || !nE4.IsOK || !nE5.IsOK || !nE6.IsOK ||
+                !nE7.IsOK || !nE8.IsOK || !nE9.IsOK || (!nE10.IsOK && nE10.Visible) || (!nE11.IsOK && nE11.Visible))
+            {
+                return false;
+            }
             byte[] arr = System.Text.Encoding.UTF7.GetBytes(tBProgName.Text);
 
             // The name is cut at ProgName.Length bytes and padded with zeros. Under UTF-7,
@@ -241,13 +248,6 @@ namespace C5_Visualisation
             C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].Lmax1 = nE11.Value;
             C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].CL1 = (byte)cBTM1.SelectedIndex;
 
-            // Depth fields are only checked while visible, so out-of-range hidden values do not
-            // block saving.
-            if (!nE2.IsOK || !nE3.IsOK || !nE4.IsOK || !nE5.IsOK || !nE6.IsOK ||
-                !nE7.IsOK || !nE8.IsOK || !nE9.IsOK || (!nE10.IsOK && nE10.Visible) || (!nE11.IsOK && nE11.Visible))
-            {
-                return false;
-            }
             return true;
         }  
 
