@@ -194,6 +194,16 @@ namespace C5_Visualisation
         //
         bool ParseValues()
         {
+            // Every edit field is checked; there is no nE10. A rejected entry changes nothing in
+            // C5VarCommData.Settings.Prog[Prog].
+            if (!(nE2.IsOK && nE3.IsOK && nE4.IsOK &&
+                nE5.IsOK && nE6.IsOK && nE7.IsOK &&
+                nE8.IsOK && nE9.IsOK && nE11.IsOK &&
+                nE12.IsOK && nE13.IsOK && nE14.IsOK && nE15.IsOK &&
+                nE16.IsOK))
+            {
+                return false;
+            }
             // The name is copied byte by byte into the fixed ProgName buffer. A longer encoding is
             // cut at the buffer length and a shorter one is padded with zeros. For example, "AB"
             // gives 0x41, 0x42, then zeros up to the end of the buffer.
@@ -210,9 +220,6 @@ namespace C5_Visualisation
             // Storing from this form always marks the program as diagram type 7, whatever type it
             // had before.
             C5VarCommData.Settings.Prog[Prog].DiagrammType = (byte)(7);
-            // All values are written into the shared program before the range check below. A
-            // rejected entry therefore still changes C5VarCommData.Settings.Prog[Prog]; only the
-            // send to the controller is skipped.
             C5VarCommData.Settings.Prog[Prog].MIFact = nE2.Value;
             C5VarCommData.Settings.Prog[Prog].NA1 = nE3.Value;
             C5VarCommData.Settings.Prog[Prog].TM1 = nE4.Value;
@@ -228,17 +235,7 @@ namespace C5_Visualisation
             C5VarCommData.Settings.Prog[Prog].Wmin2 = nE14.Value;
             C5VarCommData.Settings.Prog[Prog].Wmax2 = nE15.Value;
             C5VarCommData.Settings.Prog[Prog].Tmax2 = nE16.Value;
-            
-            // Every edit field is checked; there is no nE10.
-            if (nE2.IsOK && nE3.IsOK && nE4.IsOK &&
-                nE5.IsOK && nE6.IsOK && nE7.IsOK &&
-                nE8.IsOK && nE9.IsOK && nE11.IsOK &&
-                nE12.IsOK && nE13.IsOK && nE14.IsOK && nE15.IsOK &&
-                nE16.IsOK)
-            {
-                return true;
-            }
-            else return false;
+            return true;
         }
 
         //---------------------------------------------------------------------------------------------------
