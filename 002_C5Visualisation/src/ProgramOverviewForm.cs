@@ -12,6 +12,7 @@ namespace C5_Visualisation
         MainForm Main;
         byte prog;
         byte copyProg;
+        bool localChanges;
 
         //------------------------------------------------------------------------------
         // ProgramOverviewForm
@@ -89,10 +90,11 @@ namespace C5_Visualisation
         //------------------------------------------------------------------------------
         private void ProgramSettingsForm_Activated(object sender, EventArgs e)
         {
-            // Reloads the program block from the controller each time the form becomes active, so
-            // changes made in a diagram editor show up here. Clearing Insert also drops any
-            // program picked with Copy before.
-            C5VarComm.ReceiveVarBlock(CommandCore.VAR_COMM_SETTINGS, false);
+            // Reloads the program block from the controller each time the form becomes active,
+            // unless an insert or erase is not yet sent, so changes made in a diagram editor show
+            // up here. Clearing Insert also drops any program picked with Copy before.
+            if (!localChanges)
+                C5VarComm.ReceiveVarBlock(CommandCore.VAR_COMM_SETTINGS, false);
             UpdateProgList();
             bt4.Enabled = false;
         }
@@ -137,6 +139,7 @@ namespace C5_Visualisation
             // Only this handler sends the block, so copy, insert and erase reach the controller
             // only through Store and Back.
             C5VarComm.SendVarBlock(CommandCore.VAR_COMM_SETTINGS);
+            localChanges = false;
 
             this.Hide();
         }
@@ -183,6 +186,7 @@ namespace C5_Visualisation
         //---------------------------------------------------------
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
+            localChanges = false;
             this.Hide();
         }
 
@@ -218,6 +222,7 @@ namespace C5_Visualisation
             // Bound to the "Insert programm" button; ProgStruct.Copy gets the selected program and
             // the one remembered by Copy. The change stays local until Store and Back sends it.
             C5VarCommData.ProgStruct.Copy(C5VarCommData.Settings.Prog[prog], C5VarCommData.Settings.Prog[copyProg]);
+            localChanges = true;
             UpdateProgList();
         }
 
@@ -231,6 +236,7 @@ namespace C5_Visualisation
             if (MessageBox.Show(Main.Rm.GetString("MbEraseProgram"), Main.Rm.GetString("Warning"), MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel)
                 return;
 
+            localChanges = true;
             for (int j = 0; j < C5VarCommData.Settings.Prog[prog].ProgName.Length; j++)
                 C5VarCommData.Settings.Prog[prog].ProgName[j] = 0;
 
