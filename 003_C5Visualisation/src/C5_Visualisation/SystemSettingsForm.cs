@@ -10,11 +10,13 @@ namespace C5_Visualisation
     public partial class SystemSettingsForm : Form
     {
         MainForm Main;
+        bool valuesLoaded = false;
 
         public SystemSettingsForm(MainForm main)
         {
             Main = main;
             InitializeComponent();
+            this.VisibleChanged += new EventHandler(this.SystemSettingsForm_VisibleChanged);
         }
 
         public void SetLanguageTexts()
@@ -101,12 +103,22 @@ namespace C5_Visualisation
             textBoxDeviceName.MaxLength = 40;
         }
 
+        private void SystemSettingsForm_VisibleChanged(object sender, EventArgs e)
+        {
+            if (!this.Visible)
+                valuesLoaded = false;
+        }
+
         /// <summary>
-        /// Block 0 is read again from the controller each time the form is activated. Any edits
-        /// that were not stored are overwritten, which is why Discard only needs to hide the form.
+        /// Block 0 is read again from the controller on the first activation after the form was
+        /// shown. Any edits that were not stored are overwritten then, which is why Discard only
+        /// needs to hide the form.
         /// </summary>
         private void SystemSettingsForm_Activated(object sender, EventArgs e)
         {
+            if (valuesLoaded)
+                return;
+            valuesLoaded = true;
             C5VarComm.ReceiveVarBlock(0, false);
 
             numberEditJawSpeed.Value = C5VarCommData.Settings.SysConst.JawSpeed;
