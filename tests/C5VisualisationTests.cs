@@ -27,6 +27,7 @@ public class C5VisualisationTests : IDisposable
     Process pair, standIn;
     int line;
     readonly List<string> standInLog = new List<string>();
+    static readonly List<System.Windows.Forms.Timer> answers = new List<System.Windows.Forms.Timer>();
     MainForm main;
 
     static string Source([CallerFilePath] string path = "")
@@ -84,6 +85,9 @@ public class C5VisualisationTests : IDisposable
 
     public void Dispose()
     {
+        // an answer left waiting must not take the next test's window
+        answers.ForEach(timer => timer.Dispose());
+        answers.Clear();
         if (main != null)
         {
             // the polling timers outlive the forms; the next test's forms would share the line
@@ -140,6 +144,7 @@ public class C5VisualisationTests : IDisposable
                     timer.Dispose();
         };
         timer.Start();
+        answers.Add(timer);
     }
 
     /// <summary>
@@ -236,6 +241,16 @@ public class C5VisualisationTests : IDisposable
         Get<TextBox>(MainForm.Diag3Form, "tBProgName").Text = "Neu";
         Press(MainForm.Diag3Form, "bt1");   // store and back
         Until(() => overview.Visible && !MainForm.Diag3Form.Visible && StandInSaid("settings written"));
+        select(0);                          // program 1: a speed out of range is refused, then discarded
+        Press(overview, "bt2");
+        Until(() => MainForm.Diag1Form.Visible);
+        string message = null;
+        Answer(f => (message = Message(f)) != null);
+        Get<NumberEdit1>(MainForm.Diag1Form, "nE3").Value = 99999;
+        Press(MainForm.Diag1Form, "bt1");
+        Assert.Equal(German.GetString("MbOutOfRange"), message);
+        Press(MainForm.Diag1Form, "bt8");
+        Until(() => overview.Visible && !MainForm.Diag1Form.Visible);
         Press(overview, "bt1");             // store and back
 
         C5VarCommData.Settings.Initialize();
@@ -244,6 +259,7 @@ public class C5VisualisationTests : IDisposable
         Assert.Equal("Neu", Encoding.ASCII.GetString(C5VarCommData.Settings.Prog[7].ProgName).TrimEnd('\0'));
         Assert.Equal("Program 2", Encoding.ASCII.GetString(C5VarCommData.Settings.Prog[9].ProgName).TrimEnd('\0'));
         Assert.Equal(2, C5VarCommData.Settings.Prog[9].DiagrammType);
+        Assert.Equal(500, C5VarCommData.Settings.Prog[0].NA1);
     }
 
     [Fact]
@@ -305,6 +321,12 @@ public class C5VisualisationTests : IDisposable
         Assert.True(C5VarComm.ReceiveVarBlock(CommandCore.VAR_COMM_SETTINGS));
         Assert.Equal(1f, C5VarCommData.Settings.SysConst.GearSetRatio);
         Assert.Equal(3, log.Lines.Count(l => l.Contains(folder)));
+
+        string message = null;
+        Answer(f => FileDialog(f, curve));  // a curve file is no settings file
+        Answer(f => (message = Message(f)) != null);
+        Press(files, "bt3");
+        Assert.StartsWith(German.GetString("InvalidData"), message);
     }
 
     [Fact]
@@ -335,6 +357,8 @@ public class C5VisualisationTests : IDisposable
         Get<NumberEdit1>(test, "nESetSpeed").Value = 300;
         Press(test, "buttonBackwards");     // motor start
         Until(() => C5VarCommData.LiveData.Speed == 300);
+        Answer(f => Message(f) != null);    // an invalid max torque does not hold back the stop
+        Get<NumberEdit1>(test, "nEMaxTorque").Value = 99999;
         Press(test, "buttonForwards");      // motor stop
         Until(() => C5VarCommData.LiveData.Speed == 0);
     }

@@ -72,6 +72,13 @@ namespace Tests
 
          edit.Text = "abc";
          Assert.Equal("1.23", edit.Text);
+
+         // without decimals, a digit after "-." is cut again
+         edit.DecimalNum = 0;
+         edit.Text = "-";
+         edit.Text = "-.";
+         edit.Text = "-.5";
+         Assert.Equal("-.", edit.Text);
       }
    }
 }

@@ -399,6 +399,13 @@ public class WSK2016Tests
             Assert.Equal(new[] { folder + "first.kxml" }, Directory.GetFiles(folder, "*.kxml"));
             AssertSameVectors(files[0], new WG_KXMLConverter(folder + "first.kxml").GetWG_Dataset());
 
+            // both, numbered, into a folder whose name has a dot
+            Directory.CreateDirectory(folder + "x.y");
+            timer = InTurn(Choose(texts.GetString("Generic_Label_SaveAllIncremental")), f => C5VisualisationTests.FileDialog(f, folder + "x.y/all.kxml"));
+            Click(form, "ToolStripMenuItem_File_Save_Click");
+            timer.Stop();
+            AssertSameVectors(files[1], new WG_KXMLConverter(folder + "x.y/all_001.kxml").GetWG_Dataset());
+
             // a block from the device, shown by Serial → Load, goes straight to the file dialog
             Send(42, block);
             WaitFor(() => Get<SerialTransmission>(form, "_SerialTransmission").DatasetCount == 1);
