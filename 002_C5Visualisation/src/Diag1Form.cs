@@ -371,7 +371,7 @@ namespace C5_Visualisation
             {
                 // The block is sent only after every visible field passed its range check. The
                 // form is hidden, not closed, so the same instance is reused by ShowWindow.
-                C5_VARCOMM.C5VarComm.SendVarBlock(0);
+                C5_VARCOMM.C5VarComm.SendVarBlock(CommandCore.VAR_COMM_SETTINGS);
                 this.Hide();
             }
             else

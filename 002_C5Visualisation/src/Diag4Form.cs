@@ -319,7 +319,7 @@ namespace C5_Visualisation
             }
 
             // The block is sent only after every visible field has passed its range check.
-            C5_VARCOMM.C5VarComm.SendVarBlock(0);
+            C5_VARCOMM.C5VarComm.SendVarBlock(CommandCore.VAR_COMM_SETTINGS);
             // The form is hidden, not closed, so the same instance can be shown again through
             // ShowWindow.
             this.Hide();

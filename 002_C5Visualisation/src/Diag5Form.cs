@@ -301,7 +301,7 @@ namespace C5_Visualisation
                 return;
             }
             // Reached only when every visible field is in range; the form stays open otherwise.
-            C5VarComm.SendVarBlock(0);
+            C5VarComm.SendVarBlock(CommandCore.VAR_COMM_SETTINGS);
             Hide();
         }
 

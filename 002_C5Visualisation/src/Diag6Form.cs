@@ -258,7 +258,7 @@ namespace C5_Visualisation
             {
                 // Sent only when every visible field is in range. Hiding instead of closing keeps
                 // the form for reuse through ShowWindow.
-                C5_VARCOMM.C5VarComm.SendVarBlock(0);
+                C5_VARCOMM.C5VarComm.SendVarBlock(CommandCore.VAR_COMM_SETTINGS);
 
                 this.Hide();
             }

@@ -253,7 +253,7 @@ namespace C5_Visualisation
                 return;
             }
             //ulozim do kontroleru
-            C5VarComm.SendVarBlock(0);
+            C5VarComm.SendVarBlock(CommandCore.VAR_COMM_SETTINGS);
 
             // Hide rather than Close keeps this instance for the next ShowWindow call.
             Hide();

@@ -84,7 +84,7 @@ namespace C5_Visualisation
         /// </summary>
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
-            if (!C5VarComm.ReceiveVarBlock(4, false))
+            if (!C5VarComm.ReceiveVarBlock(CommandCore.VAR_COMM_CURVEDATA, false))
             {
                 richTextBox1.SelectionColor = System.Drawing.Color.Red;
                 richTextBox1.SelectedText = Main.Rm.GetString("CurveReceiveFailed") + "\n";
@@ -143,7 +143,7 @@ namespace C5_Visualisation
         /// </summary>
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
-            if (!C5VarComm.ReceiveVarBlock(0, false))
+            if (!C5VarComm.ReceiveVarBlock(CommandCore.VAR_COMM_SETTINGS, false))
             {
                 richTextBox1.SelectionColor = System.Drawing.Color.Red;
                 richTextBox1.SelectedText = Main.Rm.GetString("SettingsStoreFailed") + "\n";
@@ -205,7 +205,7 @@ namespace C5_Visualisation
         /// </summary>
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
-            if (!C5VarComm.ReceiveVarBlock(0, false))
+            if (!C5VarComm.ReceiveVarBlock(CommandCore.VAR_COMM_SETTINGS, false))
             {
                 richTextBox1.SelectionColor = System.Drawing.Color.Red;
                 richTextBox1.SelectedText = Main.Rm.GetString("LoadSettingsFailed") + "\n";
@@ -270,12 +270,12 @@ namespace C5_Visualisation
                                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                     // A mismatch is always reported. Only PassCodeLevel 4 may continue and load
                     // the file anyway; every other level stops here.
-                    if (Main.PassCodeLevel != 4) return;
+                    if (Main.PassCodeLevel != C_Global.PWLEVEL4) return;
                 }
                 // Copy is called with the shared Settings first and the file's structure second.
                 // Block 0 is then sent to the controller.
                 C5VarCommData.SettingsStruct.Copy(C5VarCommData.Settings, tmpSet);
-                if (!C5VarComm.SendVarBlock(0))
+                if (!C5VarComm.SendVarBlock(CommandCore.VAR_COMM_SETTINGS))
                 {
                     richTextBox1.SelectionColor = System.Drawing.Color.Red;
                     richTextBox1.SelectedText = Main.Rm.GetString("SettingsTransferFailed") + "\n";
@@ -293,7 +293,7 @@ namespace C5_Visualisation
         /// </summary>
         private void toolStripButton4_Click(object sender, EventArgs e)
         {
-            if (!C5VarComm.ReceiveVarBlock(0, false))
+            if (!C5VarComm.ReceiveVarBlock(CommandCore.VAR_COMM_SETTINGS, false))
             {
                 richTextBox1.SelectionColor = System.Drawing.Color.Red;
                 // The log line is only "!" here. The reason is given in the message box that
@@ -352,7 +352,7 @@ namespace C5_Visualisation
                 }
                 // Block 0 is sent with the received system values and the imported programs
                 // together.
-                if (!C5VarComm.SendVarBlock(0))
+                if (!C5VarComm.SendVarBlock(CommandCore.VAR_COMM_SETTINGS))
                 {
                     richTextBox1.SelectionColor = System.Drawing.Color.Red;
                     richTextBox1.SelectedText = Main.Rm.GetString("SettingsTransferFailed") + "\n";
@@ -369,7 +369,7 @@ namespace C5_Visualisation
         /// </summary>
         private void toolStripButton5_Click(object sender, EventArgs e)
         {
-            if (!C5VarComm.ReceiveVarBlock(0, false))
+            if (!C5VarComm.ReceiveVarBlock(CommandCore.VAR_COMM_SETTINGS, false))
             {
                 richTextBox1.SelectionColor = System.Drawing.Color.Red;
                 richTextBox1.SelectedText = Main.Rm.GetString("LoadSettingsFailed") + "\n";

@@ -147,7 +147,7 @@ namespace C5_Visualisation
                 return;
 
             // Get live data from C5S and throw on controls.
-            if (C5VarComm.ReceiveVarBlock(1,false) == false)
+            if (C5VarComm.ReceiveVarBlock(CommandCore.VAR_COMM_LIVEDATA,false) == false)
                 UpdateValues = false;
 
             // Adjust controls with text and language.
@@ -157,7 +157,7 @@ namespace C5_Visualisation
             if (C5VarCommData.LiveData.ErrorNumber > 0)
             {
                 // Get error structure from C5S.
-                if (C5VarComm.ReceiveVarBlock(2, false) == false)
+                if (C5VarComm.ReceiveVarBlock(CommandCore.VAR_COMM_ERROR, false) == false)
                     UpdateValues = false;
 
                 // Check if new error.
@@ -385,7 +385,7 @@ namespace C5_Visualisation
             // Sends command 1 in block 3. The local error controls clear only on a later tick,
             // once LiveData.ErrorNumber reads 0.
             C5VarCommData.PCCommand.Command = 1;
-            C5VarComm.SendVarBlock(3);
+            C5VarComm.SendVarBlock(CommandCore.VAR_COMM_REMOTECOMMAND);
         }
 
         

@@ -121,7 +121,7 @@ namespace C5_Visualisation
             if (valuesLoaded)
                 return;
             valuesLoaded = true;
-            C5_VARCOMM.C5VarComm.ReceiveVarBlock(0, false);
+            C5_VARCOMM.C5VarComm.ReceiveVarBlock(CommandCore.VAR_COMM_SETTINGS, false);
 
             nEGearSetRatio.Value = C5_VARCOMM.C5VarCommData.Settings.SysConst.GearSetRatio;
             nEMaxSpindleSpeed.Value = C5_VARCOMM.C5VarCommData.Settings.SysConst.MaxSpindleSpeed;
@@ -144,7 +144,7 @@ namespace C5_Visualisation
         private void MenEna()
         {
             Boolean Ena = false;
-            if (Main.PassCodeLevel == 4)
+            if (Main.PassCodeLevel == C_Global.PWLEVEL4)
                 Ena = true;
 
             numberEditDeviceNumber.Enabled = Ena;
@@ -186,7 +186,7 @@ namespace C5_Visualisation
                 return;
             }
 
-            C5_VARCOMM.C5VarComm.SendVarBlock(0);
+            C5_VARCOMM.C5VarComm.SendVarBlock(CommandCore.VAR_COMM_SETTINGS);
             this.Hide();
         }
 
