@@ -276,24 +276,24 @@ namespace CustomMessageBoxLibrary
          }
 
          int numberOfButtonLines = 1;
-         int totolButtonWidth = 0;
+         int totalButtonWidth = 0;
 
          //
          // Add up the total width of all buttons together
          //
          for(int i = 0; i < buttonControls.Count; i++)
          {
-            totolButtonWidth = totolButtonWidth + buttonControls[i].Width;
+            totalButtonWidth = totalButtonWidth + buttonControls[i].Width;
 
             // When a row would exceed the usable width, a new row starts and its width restarts
             // from this button.
-            if(totolButtonWidth > (_MaxScreenWidth - ( borderWidth * 2 )) - 2 && totolButtonWidth > buttonControls[i].Width)
+            if(totalButtonWidth > (_MaxScreenWidth - ( borderWidth * 2 )) - 2 && totalButtonWidth > buttonControls[i].Width)
             {
                //
                // We are greater than the max size, so we need to create a new line
                //
                numberOfButtonLines++;
-               totolButtonWidth = buttonControls[i].Width;
+               totalButtonWidth = buttonControls[i].Width;
             }
          }
 
@@ -360,18 +360,18 @@ namespace CustomMessageBoxLibrary
 
             // Leftover row width is split into buttonsInLine + 1 equal gaps, e.g. (400 - 8 - 180)
             // / 3 = 70.
-            int moduletoCalculateCol = (this.Width - ( borderWidth * 2 ) - tempWidth) / ( buttonsInLine + 1 );
+            int spacing = (this.Width - ( borderWidth * 2 ) - tempWidth) / ( buttonsInLine + 1 );
 
-            if(moduletoCalculateCol < 1)
-               moduletoCalculateCol = 1;
+            if(spacing < 1)
+               spacing = 1;
 
-            buttonControls[col].Location = new Point(moduletoCalculateCol, messageArea.Height + 1 + ( ii * ( buttonControls[col].Height + 1 ) ));
+            buttonControls[col].Location = new Point(spacing, messageArea.Height + 1 + ( ii * ( buttonControls[col].Height + 1 ) ));
 
             col++;
             int firstCol = col;
             for(int gg = col; gg < firstCol + buttonsInLine - 1; gg++)
             {
-               Point nextLocation = new Point(buttonControls[gg - 1].Location.X + buttonControls[gg - 1].Width + moduletoCalculateCol,
+               Point nextLocation = new Point(buttonControls[gg - 1].Location.X + buttonControls[gg - 1].Width + spacing,
                                               messageArea.Height + 1 + ( ii * ( buttonControls[gg].Height + 1 ) ));
                buttonControls[gg].Location = nextLocation;
                col++;

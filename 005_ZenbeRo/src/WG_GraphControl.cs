@@ -866,17 +866,17 @@ namespace ZenbeRo
                 using (Font title = new Font("Arial", _TitleSize, FontStyle.Underline))
                 using (Font ScaleFont = new Font("Arial", _ScaleFontSize))
                 {
-                    SizeF uttizeSize = gfx.MeasureString(_Title, title);
+                    SizeF titleSize = gfx.MeasureString(_Title, title);
                     if (isTitleDisplayed)
                     {
                         // Measurements are made on the screen at 96 dpi and scaled to the target
                         // resolution. This keeps screen and print layouts proportional.
-                        uttizeSize.Width = (float)(uttizeSize.Width / 96.0 * _DPI.X);
-                        uttizeSize.Height = (float)(uttizeSize.Height / 96.0 * _DPI.Y);
+                        titleSize.Width = (float)(titleSize.Width / 96.0 * _DPI.X);
+                        titleSize.Height = (float)(titleSize.Height / 96.0 * _DPI.Y);
                     }
                     else
                     {
-                        uttizeSize = new SizeF(0, 0);
+                        titleSize = new SizeF(0, 0);
                     }
                     // _DummyLabel is used only for measuring a typical text height on the scale
                     // font. It is never drawn.
@@ -925,7 +925,7 @@ namespace ZenbeRo
                     // height 200 and the X scale not shared. Then XAxisLabelHeight = 30 and
                     // XAxisScaleHeight = 30. Height = (200 - 30 - 30 - 20 - 0) / 2 = 60. Both
                     // panels end up 90 px high.
-                    int Height = (controlSize.Height - (panelCount - 1) * XAxisLabelHeight - XAxisScaleHeight - (int)(StringSize.Height * 2) - (int)(uttizeSize.Height * 2)) / panelCount;
+                    int Height = (controlSize.Height - (panelCount - 1) * XAxisLabelHeight - XAxisScaleHeight - (int)(StringSize.Height * 2) - (int)(titleSize.Height * 2)) / panelCount;
                     for (int i = 0; i < panelCount; i++)
                     {
                         // Only the last panel reserves XAxisScaleHeight; all others reserve
@@ -957,15 +957,15 @@ namespace ZenbeRo
             using (Font title = new Font("Arial", _TitleSize, FontStyle.Underline))
             using (Font ScaleFont = new Font("Arial", _LabelSize))
             {
-                SizeF uttizeSize = gfx.MeasureString(_Title, title);
+                SizeF titleSize = gfx.MeasureString(_Title, title);
                 if (isTitleDisplayed)
                 {
-                    uttizeSize.Width = (float)(uttizeSize.Width / 96.0 * _DPI.X);
-                    uttizeSize.Height = (float)(uttizeSize.Height / 96.0 * _DPI.Y);
+                    titleSize.Width = (float)(titleSize.Width / 96.0 * _DPI.X);
+                    titleSize.Height = (float)(titleSize.Height / 96.0 * _DPI.Y);
                 }
                 else
                 {
-                    uttizeSize = new SizeF(0, 0);
+                    titleSize = new SizeF(0, 0);
                 }
                 SizeF stringSize = gfx.MeasureString(_DummyLabel, ScaleFont);
                 stringSize.Width = (float)(stringSize.Width / 96.0 * _DPI.X);
@@ -994,7 +994,7 @@ namespace ZenbeRo
                     // Every panel is stacked using the height of panel 0. This relies on all
                     // panels above the last one having the same height, which GetPanelSize
                     // produces.
-                    p.Y = (int)(i * panelSize[0].Height + uttizeSize.Height * 2);
+                    p.Y = (int)(i * panelSize[0].Height + titleSize.Height * 2);
                     panelLocation.Add(p);
                 }
             }

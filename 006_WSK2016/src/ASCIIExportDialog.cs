@@ -89,7 +89,7 @@ namespace WSK2016
                 string[] stringParts = _SaveFileDialog.FileName.Split(new char[] { '.' });
                 string path = "";
                 // Output files always get .txt, whatever extension was typed in the save dialog.
-                string country = "txt";
+                string extension = "txt";
                 for (int i = 0; i < stringParts.Length - 1; i++) {
                     path += (i > 0 ? "." : "") + stringParts[i];
                 }
@@ -98,11 +98,11 @@ namespace WSK2016
                 if (_Datasets.Count > 1) {
                     for (int i = 0; i < _Datasets.Count; i++) {
                         string txtString = GetTXTString(textBoxDelimiter.Text, _Datasets[i]);
-                        WriteTXTFile(path + String.Format("_{0:000}." + country, i), txtString);
+                        WriteTXTFile(path + String.Format("_{0:000}." + extension, i), txtString);
                     }
                 } else {
                     string txtString = GetTXTString(textBoxDelimiter.Text, _Datasets[0]);
-                    WriteTXTFile(path + "." + country, txtString);
+                    WriteTXTFile(path + "." + extension, txtString);
                 }
                 Cursor = Cursors.Default;
                 return true;

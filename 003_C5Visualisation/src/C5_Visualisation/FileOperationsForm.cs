@@ -68,8 +68,8 @@ namespace C5_Visualisation
         {
             try
             {
-                string[] fileses=Directory.GetFiles(MainForm.MySettings.StorePath);
-                string[] directorys=Directory.GetDirectories(MainForm.MySettings.StorePath);;
+                string[] files=Directory.GetFiles(MainForm.MySettings.StorePath);
+                string[] folders=Directory.GetDirectories(MainForm.MySettings.StorePath);;
             }
             catch (Exception)
             {
