@@ -395,25 +395,25 @@ namespace C5_Visualisation {
 			C5VarCommData.Settings.Prog[Prog].DiagrammType=2;
 
 			//save
-			C5VarCommData.Settings.Prog[Prog].MIFact = (float)nE2.Value;
+			C5VarCommData.Settings.Prog[Prog].MIFact = nE2.Value;
 
 			C5VarCommData.Settings.Prog[Prog].NA1 = nE3.Value;
-			C5VarCommData.Settings.Prog[Prog].TM1 = (float)nE4.Value;
-			C5VarCommData.Settings.Prog[Prog].MS1 = (float)nE5.Value;
+			C5VarCommData.Settings.Prog[Prog].TM1 = nE4.Value;
+			C5VarCommData.Settings.Prog[Prog].MS1 = nE5.Value;
 			C5VarCommData.Settings.Prog[Prog].Wmin1 = nE6.Value;
 			C5VarCommData.Settings.Prog[Prog].Wmax1 = nE7.Value;
-			C5VarCommData.Settings.Prog[Prog].MP1 = (float)nE8.Value;
-			C5VarCommData.Settings.Prog[Prog].Tmin1 = (float)nE9.Value;
-			C5VarCommData.Settings.Prog[Prog].Tmax1 = (float)nE10.Value;
+			C5VarCommData.Settings.Prog[Prog].MP1 = nE8.Value;
+			C5VarCommData.Settings.Prog[Prog].Tmin1 = nE9.Value;
+			C5VarCommData.Settings.Prog[Prog].Tmax1 = nE10.Value;
 
 			C5VarCommData.Settings.Prog[Prog].NA2 = nE11.Value;
-			C5VarCommData.Settings.Prog[Prog].MP2 = (float)nE12.Value;
-			C5VarCommData.Settings.Prog[Prog].MS2 = (float)nE13.Value;
+			C5VarCommData.Settings.Prog[Prog].MP2 = nE12.Value;
+			C5VarCommData.Settings.Prog[Prog].MS2 = nE13.Value;
 			C5VarCommData.Settings.Prog[Prog].Wmin2 = nE14.Value;
 			C5VarCommData.Settings.Prog[Prog].Wmax2 = nE15.Value;
-			C5VarCommData.Settings.Prog[Prog].Tmax2 = (float)nE16.Value;
-			C5VarCommData.Settings.Prog[Prog].Lmin2 = (float)nE17.Value;
-			C5VarCommData.Settings.Prog[Prog].Lmax2 = (float)nE18.Value;
+			C5VarCommData.Settings.Prog[Prog].Tmax2 = nE16.Value;
+			C5VarCommData.Settings.Prog[Prog].Lmin2 = nE17.Value;
+			C5VarCommData.Settings.Prog[Prog].Lmax2 = nE18.Value;
 
 			// The selected index is stored directly as the mode, so it stays in the range 0 to 2
 			// set up by DisplayValues.

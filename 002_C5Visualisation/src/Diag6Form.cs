@@ -140,8 +140,6 @@ namespace C5_Visualisation
 
         public void SetLanguageTexts()
         {
-            C5_VARCOMM.C5VarCommData.ProgStruct Prog_01 = C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)];
-
             labelCaption.Text = Main.Rm.GetString("Program") + " " + (Prog+1).ToString();
             lbDiagType.Text = Main.Rm.GetString("lbType") + " 6: " + Main.Rm.GetString("Diag6");
             bt1.Text = Main.Rm.GetString("btStoreAndBack");
@@ -182,28 +180,26 @@ namespace C5_Visualisation
 
         private void DisplayValues()
         {
-            C5_VARCOMM.C5VarCommData.ProgStruct Prog_01 = C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)];
+            tBProgName.Text = System.Text.Encoding.UTF7.GetString(C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].ProgName);
 
-            tBProgName.Text = System.Text.Encoding.UTF7.GetString(C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].ProgName);
-
-            nE2.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].MIFact;
-            nE3.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].NA1;
-            nE4.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].TM1;
-            nE5.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].WP1;
-            nE6.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].MS1;
-            nE7.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].Mmin1;
-            nE8.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].Mmax1;
-            nE9.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].Tmax1;
-            nE10.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].Lmin1;
-            nE11.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].Lmax1;
+            nE2.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].MIFact;
+            nE3.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].NA1;
+            nE4.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].TM1;
+            nE5.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].WP1;
+            nE6.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].MS1;
+            nE7.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].Mmin1;
+            nE8.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].Mmax1;
+            nE9.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].Tmax1;
+            nE10.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].Lmin1;
+            nE11.Value = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].Lmax1;
             
             // The combo has only three entries (0 to 2), and setting a larger SelectedIndex would
             // throw. This also changes the stored program, not just the display.
-            if(C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].CL1 > 2)
+            if(C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].CL1 > 2)
             {
-                C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].CL1 = 0;
+                C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].CL1 = 0;
             }
-            cBTM1.SelectedIndex = (int)C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].CL1;
+            cBTM1.SelectedIndex = C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].CL1;
         }
 
 
@@ -222,31 +218,31 @@ namespace C5_Visualisation
             // The name is cut at ProgName.Length bytes and padded with zeros. Under UTF-7,
             // characters outside its direct set take several bytes, so fewer characters than
             // MaxLength may fit.
-            for (int i = 0; i < C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].ProgName.Length; i++)
+            for (int i = 0; i < C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].ProgName.Length; i++)
             {
                 if (i < arr.Length)
                 {
-                    C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].ProgName[i] = arr[i];
+                    C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].ProgName[i] = arr[i];
                 }
                 else
                 {
-                    C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].ProgName[i] = (byte)0x00;
+                    C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].ProgName[i] = 0;
                 }
             }
 
             // Marks the stored program as diagram type 6, whatever type it had before.
-            C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].DiagrammType = 6;
-            C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].MIFact = nE2.Value;
-            C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].NA1 = nE3.Value;
-            C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].TM1 = nE4.Value;
-            C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].WP1 = nE5.Value;
-            C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].MS1 = nE6.Value;
-            C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].Mmin1 = nE7.Value;
-            C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].Mmax1 = nE8.Value;
-            C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].Tmax1 = nE9.Value;
-            C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].Lmin1 = nE10.Value;
-            C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].Lmax1 = nE11.Value;
-            C5_VARCOMM.C5VarCommData.Settings.Prog[(int)(Prog)].CL1 = (byte)cBTM1.SelectedIndex;
+            C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].DiagrammType = 6;
+            C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].MIFact = nE2.Value;
+            C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].NA1 = nE3.Value;
+            C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].TM1 = nE4.Value;
+            C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].WP1 = nE5.Value;
+            C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].MS1 = nE6.Value;
+            C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].Mmin1 = nE7.Value;
+            C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].Mmax1 = nE8.Value;
+            C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].Tmax1 = nE9.Value;
+            C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].Lmin1 = nE10.Value;
+            C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].Lmax1 = nE11.Value;
+            C5_VARCOMM.C5VarCommData.Settings.Prog[Prog].CL1 = (byte)cBTM1.SelectedIndex;
 
             return true;
         }  

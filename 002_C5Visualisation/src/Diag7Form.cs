@@ -90,7 +90,7 @@ namespace C5_Visualisation
             nE9.MaxValue = 15;
             nE11.DecimalNum = 0;
             nE11.MinValue = 0;
-            nE11.MaxValue = C5VarCommData.Settings.SysConst.MaxSpindleSpeed; ;
+            nE11.MaxValue = C5VarCommData.Settings.SysConst.MaxSpindleSpeed;
             nE12.DecimalNum = 2;
             nE12.MinValue = 0;
             nE12.MaxValue = C5VarCommData.Settings.SysConst.MaxSpindleTorque;
@@ -175,7 +175,7 @@ namespace C5_Visualisation
             // Each field maps to one program member, and ParseValues writes them back in the same
             // pairs, so a new field needs a line in both places.
             nE2.Value = C5VarCommData.Settings.Prog[Prog].MIFact;
-            nE3.Value = C5VarCommData.Settings.Prog[Prog].NA1; ;
+            nE3.Value = C5VarCommData.Settings.Prog[Prog].NA1;
             nE4.Value = C5VarCommData.Settings.Prog[Prog].TM1;
             nE5.Value = C5VarCommData.Settings.Prog[Prog].WP1;
             nE6.Value = C5VarCommData.Settings.Prog[Prog].MS1;
@@ -219,7 +219,7 @@ namespace C5_Visualisation
             }
             // Storing from this form always marks the program as diagram type 7, whatever type it
             // had before.
-            C5VarCommData.Settings.Prog[Prog].DiagrammType = (byte)(7);
+            C5VarCommData.Settings.Prog[Prog].DiagrammType = 7;
             C5VarCommData.Settings.Prog[Prog].MIFact = nE2.Value;
             C5VarCommData.Settings.Prog[Prog].NA1 = nE3.Value;
             C5VarCommData.Settings.Prog[Prog].TM1 = nE4.Value;

@@ -102,7 +102,7 @@ namespace ZenbeRo
                     // WPF and GDI+ colours both store 8-bit channels, so the value is copied
                     // channel by channel with alpha first. For example, A=255, R=0, G=128, B=255
                     // maps to the same ARGB.
-                    graphWpfControl.GraphControl.BackColor = System.Drawing.Color.FromArgb((int)color.A, (int)color.R, (int)color.G, (int)color.B);
+                    graphWpfControl.GraphControl.BackColor = System.Drawing.Color.FromArgb(color.A, color.R, color.G, color.B);
                 }
             }));
 
@@ -121,7 +121,7 @@ namespace ZenbeRo
              if (graphWpfControl != null)
              {
                  System.Windows.Media.Color color = (System.Windows.Media.Color)args.NewValue;
-                 graphWpfControl.GraphControl.BackColorGraph = System.Drawing.Color.FromArgb((int)color.A, (int)color.R, (int)color.G, (int)color.B);
+                 graphWpfControl.GraphControl.BackColorGraph = System.Drawing.Color.FromArgb(color.A, color.R, color.G, color.B);
              }
          }));
 
@@ -139,7 +139,7 @@ namespace ZenbeRo
                 if (graphWpfControl != null)
                 {
                     System.Windows.Media.Color color = (System.Windows.Media.Color)args.NewValue;
-                    graphWpfControl.GraphControl.ForeColor = System.Drawing.Color.FromArgb((int)color.A,(int)color.R, (int)color.G, (int)color.B);
+                    graphWpfControl.GraphControl.ForeColor = System.Drawing.Color.FromArgb(color.A, color.R, color.G, color.B);
                 }
             }));
 
@@ -283,7 +283,7 @@ namespace ZenbeRo
                 if (graphWpfControl != null)
                 {
                     System.Windows.Media.Color color = (System.Windows.Media.Color)args.NewValue;
-                    graphWpfControl.GraphControl.GraphCursorColor = System.Drawing.Color.FromArgb((int)color.A, (int)color.R, (int)color.G, (int)color.B); ;
+                    graphWpfControl.GraphControl.GraphCursorColor = System.Drawing.Color.FromArgb(color.A, color.R, color.G, color.B);
                 }
             }));
 
@@ -524,7 +524,7 @@ namespace ZenbeRo
 
             GraphControl.MouseButtonGraphCursor = MouseButtonGraphCursor;
 
-            GraphControl.GraphCursorColor = System.Drawing.Color.FromArgb(GraphCursorColor.A, GraphCursorColor.R, GraphCursorColor.G, GraphCursorColor.B); ;
+            GraphControl.GraphCursorColor = System.Drawing.Color.FromArgb(GraphCursorColor.A, GraphCursorColor.R, GraphCursorColor.G, GraphCursorColor.B);
 
             GraphControl.GraphCursorDashStyle = GraphCursorDashStyle;
 

@@ -778,7 +778,7 @@ namespace C5_VARCOMM
 
             if (!SendSerialData(withdata, (Int32)ms.Position))
             {
-                bw.Close(); ;
+                bw.Close();
                 ms.Close();
                 return (false);
             }
