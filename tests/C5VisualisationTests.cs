@@ -150,7 +150,7 @@ public class C5VisualisationTests : IDisposable
     /// <summary>
     /// Mono's message box: its text, after closing it with its first button (OK).
     /// </summary>
-    static string Message(Form box)
+    internal static string Message(Form box)
     {
         FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
         if (text == null)

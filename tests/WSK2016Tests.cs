@@ -18,7 +18,7 @@ using ZenbeRo.WG_Converter;
 
 /// <summary>
 /// WSK2016 jobs, run through MainForm or the class it calls. The serial tests need socat and
-/// LD_PRELOAD=stubs/ptyshim.so (see README); they use /dev/ttyUSB40..43.
+/// LD_PRELOAD=stubs/ptyshim.so (see README); they use /dev/ttyUSB40..44.
 /// </summary>
 public class WSK2016Tests
 {
@@ -334,6 +334,52 @@ public class WSK2016Tests
         Assert.Equal(3, dataset.VectorCount);
         Assert.IsType<XML_Data>(dataset.DataSource);
         Assert.False(dataset.IsSavedToFile);
+    }
+
+    [Fact]
+    public void SerialPortSettings_OpenTheChosenPortAndKeepIt_AnEmptyPortIsRefused()
+    {
+        Process pair = SerialPair(44);
+        SerialPort port = new SerialPort();
+        string message = null;
+        Exception failure = null;
+        System.Windows.Forms.Timer answer = InTurn(f => (message = C5VisualisationTests.Message(f)) != null);
+        System.Windows.Forms.Timer timer = WhenShown<SerialTransmissionSettings>(dialog =>
+        {
+            Get<ComboBox>(dialog, "comboBox_BaudRate").SelectedIndex = 2;
+            Get<ComboBox>(dialog, "comboBoxParity").SelectedIndex = 0;
+            Action<string> confirm = name =>
+            {
+                Get<ComboBox>(dialog, "comboBox_ComPort").Text = name;
+                try
+                {
+                    Get<Button>(dialog, "buttonConfirm").PerformClick();
+                }
+                catch (Exception x)
+                {
+                    failure = x;
+                    dialog.Close();
+                }
+            };
+            confirm("");
+            confirm("/dev/ttyUSB44");
+        });
+        try
+        {
+            new SerialTransmission(English, port).ShowSettingsDialog();
+            Assert.Null(failure);
+            Assert.NotNull(message);
+            Assert.True(port.IsOpen);
+            Assert.Equal("/dev/ttyUSB44", Settings()["Port_Name"]);
+            Assert.Equal(19200, Settings()["Port_BaudRate"]);
+        }
+        finally
+        {
+            answer.Stop();
+            timer.Stop();
+            port.Close();
+            StopPair(pair, 44);
+        }
     }
 
     [Fact]
