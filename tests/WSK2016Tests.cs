@@ -259,6 +259,34 @@ public class WSK2016Tests
     }
 
     [Fact]
+    public void CurveSelectionThreshold_ShiftsTheXAxisChosenLastSoTheCrossingIsAtZero()
+    {
+        string path = TempFolder() + "threshold.dat";
+        string name = "N" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        File.WriteAllBytes(path, Dat(name, "Stroke"));
+        System.Windows.Forms.Timer timer = WhenShown<CurveSelectionDialog>(dialog =>
+        {
+            Get<CheckBox>(dialog, "checkBoxThreshold").Checked = true;
+            ComboBox axes = Get<ComboBox>(dialog, "comboBoxThresholdAxes");
+            axes.SelectedIndex = axes.Items.IndexOf(name);
+            Get<TextBox>(dialog, "textBoxThreshold").Text = 0.5.ToString();
+            ((RadioButton)Get<GroupBox>(dialog, "groupBox_XAxisSelection").Controls[2]).Checked = true;    // X: Stroke
+            Get<Button>(dialog, "button_Show").PerformClick();
+        });
+        using (MainForm form = new MainForm(new[] { "/NOCOM", path }))
+        {
+            form.Show();
+            timer.Stop();
+            // the rising crossing of 0.5 is at the third sample, where Stroke is sin(2/3)
+            WG_Dataset dataset = Get<List<WG_Dataset>>(form, "_Datasets")[0];
+            Assert.Equal(-Math.Sin(2 / 3.0), dataset.GetOffset(2), 5);
+            Assert.Equal(0, dataset.GetOffset(0));
+            form.Close();
+        }
+        Directory.Delete(Path.GetDirectoryName(path), true);
+    }
+
+    [Fact]
     public void ASCIIExport_WritesNamesAndValuesWithTheDelimiter()
     {
         WG_Dataset dataset = new WG_DATConverter(Dat("Force", "Stroke")).GetWG_Dataset();
