@@ -241,6 +241,9 @@ public class C5VisualisationTests : IDisposable
         Get<TextBox>(MainForm.Diag3Form, "tBProgName").Text = "Neu";
         Press(MainForm.Diag3Form, "bt1");   // store and back
         Until(() => overview.Visible && !MainForm.Diag3Form.Visible && StandInSaid("settings written"));
+        select(6);                          // erase program 7; leaving an editor keeps that
+        Answer(f => Message(f) != null);
+        Press(overview, "bt5");
         select(0);                          // program 1: a speed out of range is refused, then discarded
         Press(overview, "bt2");
         Until(() => MainForm.Diag1Form.Visible);
@@ -260,6 +263,7 @@ public class C5VisualisationTests : IDisposable
         Assert.Equal("Program 2", Encoding.ASCII.GetString(C5VarCommData.Settings.Prog[9].ProgName).TrimEnd('\0'));
         Assert.Equal(2, C5VarCommData.Settings.Prog[9].DiagrammType);
         Assert.Equal(500, C5VarCommData.Settings.Prog[0].NA1);
+        Assert.Equal(0, C5VarCommData.Settings.Prog[6].DiagrammType);
     }
 
     [Fact]
