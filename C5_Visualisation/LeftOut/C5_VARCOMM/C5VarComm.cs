@@ -117,7 +117,9 @@ namespace C5_VARCOMM
             int received = 0;
             int timeout = 1000;
 
-            if (len > VARCOMM_TRANSBUFFERSIZE)
+            // A negative length, which a length of 2^31 or more becomes when cast to int, is
+            // refused as well.
+            if (len < 0 || len > VARCOMM_TRANSBUFFERSIZE)
                 return false;
 
             while (received < len)
@@ -348,9 +350,9 @@ namespace C5_VARCOMM
                     // A length of 0 means no curve; the header keeps its previous values.
                     if (curveLength > 0)
                     {
-                        // A length above 100000 returns false here, so the copy
+                        // A length above 100000 makes ReceiveSerialData return false, so the copy
                         // below stays inside Data.
-                        if (curveLength > VARCOMM_TRANSBUFFERSIZE || !ReceiveSerialData(buffer, (int)curveLength, silent))
+                        if (!ReceiveSerialData(buffer, (int)curveLength, silent))
                             return false;
                         for (int i = 0; i < curveLength; i++)
                             C5VarCommData.CurveData.Data[i] = buffer[i];

@@ -104,8 +104,9 @@ namespace C5_VARCOMM
            int timeout = 1000;   // Number of attempts to get the data
 
            // Callers always read into a buffer of VARCOMM_TRANSBUFFERSIZE bytes, so a longer
-           // request would overrun it.
-           if (len > VARCOMM_TRANSBUFFERSIZE)
+           // request would overrun it. A negative length, which a length of 2^31 or more becomes
+           // when cast to Int32, is no request either.
+           if (len < 0 || len > VARCOMM_TRANSBUFFERSIZE)
                return ( false );
 
            while ( Received < len )
@@ -497,9 +498,10 @@ namespace C5_VARCOMM
  
                     if ( Length > 0 )
                     {
-                       // A Length above VARCOMM_TRANSBUFFERSIZE returns false here, before the cast
-                       // to Int32 could turn it negative, so the copy below stays inside Data.
-                       if (Length > VARCOMM_TRANSBUFFERSIZE || !ReceiveSerialData(rdata, ((Int32)Length), silent))
+                       // A Length above VARCOMM_TRANSBUFFERSIZE makes ReceiveSerialData return
+                       // false, also when the cast to Int32 turns it negative, so the copy below
+                       // stays inside Data.
+                       if (!ReceiveSerialData(rdata, ((Int32)Length), silent))
                            return (false);
 
                        // The raw payload is copied before it is parsed, so CurveData.Data holds
