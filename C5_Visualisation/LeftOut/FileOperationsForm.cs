@@ -214,18 +214,12 @@ namespace C5_Visualisation
                     }
                     catch (InvalidOperationException)
                     {
-                        richTextBox1.SelectionColor = Color.Red;
-                        richTextBox1.SelectedText = Main.Rm.GetString("InvalidData") + "\n";
-                        MessageBox.Show(Main.Rm.GetString("InvalidData"),
-                                        Main.Rm.GetString("MbHError"),
-                                        MessageBoxButtons.OK,
-                                        MessageBoxIcon.Error);
-                        return;
+                        Set = null;
                     }
                 }
-                // Only files whose ID1 and ID2 equal these two constants are accepted; anything
-                // else is rejected before the machine's settings are touched.
-                if (Set.ID1 != 136316704 || Set.ID2 != 4158650591)
+                // Only settings files whose ID1 and ID2 equal these two constants are accepted;
+                // anything else is rejected before the machine's settings are touched.
+                if (Set == null || Set.ID1 != 136316704 || Set.ID2 != 4158650591)
                 {
                     richTextBox1.SelectionColor = Color.Red;
                     richTextBox1.SelectedText = Main.Rm.GetString("InvalidData") + "\n";
@@ -300,16 +294,10 @@ namespace C5_Visualisation
                     }
                     catch (InvalidOperationException)
                     {
-                        richTextBox1.SelectionColor = Color.Red;
-                        richTextBox1.SelectedText = Main.Rm.GetString("InvalidData") + "\n";
-                        MessageBox.Show(Main.Rm.GetString("InvalidData"),
-                                        Main.Rm.GetString("MbHError"),
-                                        MessageBoxButtons.OK,
-                                        MessageBoxIcon.Error);
-                        return;
+                        Set = null;
                     }
                 }
-                if (Set.ID1 != 136316704 || Set.ID2 != 4158650591)
+                if (Set == null || Set.ID1 != 136316704 || Set.ID2 != 4158650591)
                 {
                     richTextBox1.SelectionColor = Color.Red;
                     richTextBox1.SelectedText = Main.Rm.GetString("InvalidData") + "\n";

@@ -239,18 +239,14 @@ namespace C5_Visualisation
                         tmpSet = deserializer.Deserialize(sw) as C5VarCommData.SettingsStruct;
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    richTextBox1.SelectionColor = System.Drawing.Color.Red;
-                    richTextBox1.SelectedText = Main.Rm.GetString("InvalidData") + "\n";
-                    MessageBox.Show(Main.Rm.GetString("InvalidData") + "\n\n" + ex.Message, Main.Rm.GetString("MbHError"),
-                                    MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
+                    tmpSet = null;
                 }
 
-                // Both ID fields must equal these fixed values, or the file is refused. No data is
-                // copied or sent in that case.
-                if (tmpSet.ID1 != 0x12300721 || tmpSet.ID2 != 0xEDCFF8DE)
+                // A file that can't be read as settings, or whose ID fields don't equal these fixed
+                // values, is refused. No data is copied or sent in that case.
+                if (tmpSet == null || tmpSet.ID1 != 0x12300721 || tmpSet.ID2 != 0xEDCFF8DE)
                 {
                     richTextBox1.SelectionColor = System.Drawing.Color.Red;
                     richTextBox1.SelectedText = Main.Rm.GetString("InvalidData") + "\n";
@@ -324,18 +320,14 @@ namespace C5_Visualisation
                         tmpSet = deserializer.Deserialize(sw) as C5VarCommData.SettingsStruct;
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    richTextBox1.SelectionColor = System.Drawing.Color.Red;
-                    richTextBox1.SelectedText = Main.Rm.GetString("InvalidData") + "\n";
-                    MessageBox.Show(Main.Rm.GetString("InvalidData") + "\n\n" + ex.Message, Main.Rm.GetString("MbHError"),
-                                    MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
+                    tmpSet = null;
                 }
 
                 // This is the same ID check as in the full load. A file that fails it changes
                 // nothing.
-                if (tmpSet.ID1 != 0x12300721 || tmpSet.ID2 != 0xEDCFF8DE)
+                if (tmpSet == null || tmpSet.ID1 != 0x12300721 || tmpSet.ID2 != 0xEDCFF8DE)
                 {
                     richTextBox1.SelectionColor = System.Drawing.Color.Red;
                     richTextBox1.SelectedText = Main.Rm.GetString("InvalidData") + "\n";
