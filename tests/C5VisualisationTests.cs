@@ -241,7 +241,16 @@ public class C5VisualisationTests : IDisposable
         Get<TextBox>(MainForm.Diag3Form, "tBProgName").Text = "Neu";
         Press(MainForm.Diag3Form, "bt1");   // store and back
         Until(() => overview.Visible && !MainForm.Diag3Form.Visible && StandInSaid("settings written"));
-        select(6);                          // erase program 7; leaving an editor keeps that
+        select(6);                          // program 7: an edit stays when the editor comes back to the front
+        Press(overview, "bt2");
+        Until(() => MainForm.Diag7Form.Visible);
+        Get<NumberEdit1>(MainForm.Diag7Form, "nE3").Value = 700;
+        overview.Activate();
+        MainForm.Diag7Form.Activate();
+        Press(MainForm.Diag7Form, "bt1");
+        Until(() => overview.Visible && !MainForm.Diag7Form.Visible);
+        Assert.Equal(700, C5VarCommData.Settings.Prog[6].NA1);
+        // erase program 7; leaving an editor keeps that
         Answer(f => Message(f) != null);
         Press(overview, "bt5");
         select(0);                          // program 1: a speed out of range is refused, then discarded

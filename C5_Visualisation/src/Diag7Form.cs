@@ -11,6 +11,7 @@ namespace C5_Visualisation
     {
         MainForm Main;
         byte Prog;
+        bool valuesShown;
 
         //----------------------------------------------------------------------------------------------------------------------------------------------------
         //
@@ -31,6 +32,7 @@ namespace C5_Visualisation
             // Prog must be set before Show, because Show raises Activated, which indexes
             // Settings.Prog with it.
             Prog = prog;
+            valuesShown = false;
             Show();
         }
 
@@ -45,11 +47,15 @@ namespace C5_Visualisation
         //
         private void ProgramSettingsForm_Activated(object sender, EventArgs e)
         {
-            // This runs on every activation, not only the first show. Limits, values and texts are
-            // reapplied whenever the form comes to the front, and the fields are reloaded from the
-            // stored program each time.
+            // This runs on every activation, not only the first show. Limits and texts are
+            // reapplied whenever the form comes to the front; the fields are loaded from the
+            // stored program only on the first activation after ShowWindow, so edits stay.
             SetLimits();
-            DisplayValues();
+            if (!valuesShown)
+            {
+                DisplayValues();
+                valuesShown = true;
+            }
             SetLanguageTexts();
             MenEna();
         }
@@ -263,7 +269,7 @@ namespace C5_Visualisation
         //
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
-            // Discard only hides the form. The next activation reloads the fields from the stored
+            // Discard only hides the form. The next ShowWindow reloads the fields from the stored
             // program.
             Hide();
         }
