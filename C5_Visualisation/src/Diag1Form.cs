@@ -51,14 +51,14 @@ namespace C5_Visualisation
         /// </summary>
         private void ProgramSettingsForm_Activated(object sender, EventArgs e)
         {
-            // This runs on every activation, including when the warning message box closes, so the
-            // fields are refilled from the shared settings each time, except once after a rejected
-            // store, when the entered values stay in the controls. SetLimits must come before
-            // DisplayValues so values are set against the current limits. SetLanguageTexts refills
-            // cBTM2 after DisplayValues has selected an index. MenEna runs last to fix visibility.
+            // This runs on every activation, including when the warning message box closes; the
+            // fields are filled from the shared settings on the first one after ShowWindow only,
+            // so entered values stay in the controls. SetLimits must come before DisplayValues so
+            // values are set against the current limits. SetLanguageTexts refills cBTM2 after
+            // DisplayValues has selected an index. MenEna runs last to fix visibility.
             SetLimits();
-            if (keepInput) keepInput = false;
-            else DisplayValues();
+            if (!keepInput) DisplayValues();
+            keepInput = true;
             SetLanguageTexts();
             MenEna();
         }
@@ -386,7 +386,7 @@ namespace C5_Visualisation
         /// </summary>
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
-            // Edits in the controls are not written back. The next activation reloads the stored
+            // Edits in the controls are not written back. The next ShowWindow reloads the stored
             // values.
             this.Hide();
         }

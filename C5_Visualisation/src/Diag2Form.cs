@@ -13,6 +13,7 @@ namespace C5_Visualisation {
 		//form constructr and var
 		private MainForm Main;
 		private byte Prog;
+		private bool valuesShown;
 
 		private IContainer components;
 		private Label labelCaption;
@@ -101,6 +102,7 @@ namespace C5_Visualisation {
 			// Prog must be set before Show, because the Activated handler reads it to pick the
 			// program to show.
 			Prog = prog;
+			valuesShown = false;
 			Show();
 		}
 
@@ -123,13 +125,17 @@ namespace C5_Visualisation {
 		}
 
 		/// <summary>
-		/// This runs on every activation, so any unsaved edits are replaced by the stored values
-		/// whenever the form regains focus. Limits are set before the values are loaded, so each
-		/// editor already has its runtime range when its value arrives.
+		/// This runs on every activation; the stored values are loaded on the first one after
+		/// ShowWindow only, so unsaved edits stay when the form regains focus. Limits are set
+		/// before the values are loaded, so each editor already has its runtime range when its
+		/// value arrives.
 		/// </summary>
 		private void ProgramSettingsForm_Activated(object sender, EventArgs e){
 			SetLimits();
-			DisplayValues();
+			if( !valuesShown ) {
+				DisplayValues();
+				valuesShown = true;
+			}
 			SetLanguageTexts();
 			MenEna();
 		}
@@ -444,7 +450,7 @@ namespace C5_Visualisation {
 		//
 		//slot when discard and back menu was pressed
 		private void toolStripButton3_Click(object sender, EventArgs e){
-			// Nothing is copied into the store here, and the next activation reloads the stored
+			// Nothing is copied into the store here, and the next ShowWindow reloads the stored
 			// values.
 			Hide();
 		}

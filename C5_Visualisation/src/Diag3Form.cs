@@ -17,6 +17,7 @@ namespace C5_Visualisation
     {
         MainForm Main;
         Byte Prog;
+        bool valuesShown;
         private GroupBox groupBoxSystem;
         private TableLayoutPanel tableLayoutPanel2;
         private Label labelCaption;
@@ -46,6 +47,7 @@ namespace C5_Visualisation
         {
             // Prog must be set before Show, because the Activated handler reads it at once.
             Prog = prog;
+            valuesShown = false;
             Show();
         }
 
@@ -59,10 +61,14 @@ namespace C5_Visualisation
         {
             // Limits come first so the values loaded next are checked against the current machine
             // constants. DisplayValues runs before SetLanguageTexts because the text refresh keeps
-            // the combo box index it finds. This runs on every activation, so unsaved edits are
-            // replaced by the stored values.
+            // the combo box index it finds. This runs on every activation; values are loaded on
+            // the first one after ShowWindow only, so unsaved edits stay.
             SetLimits();
-            DisplayValues();
+            if (!valuesShown)
+            {
+                DisplayValues();
+                valuesShown = true;
+            }
             SetLanguageTexts();
             MenEna();
         }
@@ -357,7 +363,7 @@ namespace C5_Visualisation
 
         void toolStripButton3_Click(object sender, EventArgs e)                       //Back und Discard
         {
-            // Nothing is sent. The next activation reloads the fields from the settings.
+            // Nothing is sent. The next ShowWindow reloads the fields from the settings.
             Hide();
         }
 

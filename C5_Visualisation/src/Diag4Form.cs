@@ -7,6 +7,7 @@ namespace C5_Visualisation
     {
         private MainForm Main;
         private byte Prog;
+        private bool valuesShown;
 
         public Diag4Form(MainForm main)
         {
@@ -19,6 +20,7 @@ namespace C5_Visualisation
             // Prog must be set before Show, because Show raises Activated, which reads Prog. Prog
             // is zero-based; the caption shows Prog + 1.
             Prog = prog;
+            valuesShown = false;
             this.Show();
         }
 
@@ -30,10 +32,14 @@ namespace C5_Visualisation
         void ProgramSettingsForm_Activated(object sender, EventArgs e)
         {
             SetLimits();
-            // Values are reloaded from the stored program on every activation, so unstored edits
-            // are replaced whenever the form regains focus. SetLimits runs first so the runtime
-            // ranges replace the designer ones (e.g. nE2 has max 0 there).
-            DisplayValues();
+            // Values are loaded from the stored program on the first activation after ShowWindow
+            // only, so unstored edits stay when the form regains focus. SetLimits runs first so
+            // the runtime ranges replace the designer ones (e.g. nE2 has max 0 there).
+            if (!valuesShown)
+            {
+                DisplayValues();
+                valuesShown = true;
+            }
             SetLanguageTexts();
             MenEna();
         }
@@ -327,7 +333,7 @@ namespace C5_Visualisation
 
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
-            // Nothing is written here. The next activation reloads the stored values, which
+            // Nothing is written here. The next ShowWindow reloads the stored values, which
             // discards the edits.
             this.Hide();
         }

@@ -9,6 +9,7 @@ namespace C5_Visualisation
     {
         private MainForm Main;
         private byte Prog;
+        private bool valuesShown;
 
         public Diag6Form(MainForm main)
         {
@@ -24,6 +25,7 @@ namespace C5_Visualisation
         public void ShowWindow(byte prog)
         {
             Prog = prog;
+            valuesShown = false;
             this.Show();
         }
 
@@ -33,17 +35,21 @@ namespace C5_Visualisation
         }
 
         /// <summary>
-        /// Runs on every activation, so the fields are reloaded from the stored program each time
-        /// the page comes back and unsaved edits are lost. Limits are set before values are
-        /// displayed so each field is checked against the current ranges, which replace the
-        /// designer's.
+        /// Runs on every activation; the fields are loaded from the stored program only on the
+        /// first one after ShowWindow, so unsaved edits stay when the page comes back. Limits are
+        /// set before values are displayed so each field is checked against the current ranges,
+        /// which replace the designer's.
         /// </summary>
         private void ProgramSettingsForm_Activated(object sender, EventArgs e)
         {
 
             SetLimits();
 
-            DisplayValues();
+            if (!valuesShown)
+            {
+                DisplayValues();
+                valuesShown = true;
+            }
 
             // Must follow DisplayValues, which sets the combo's selected index that this method
             // keeps.
@@ -267,7 +273,7 @@ namespace C5_Visualisation
 
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
-            // Nothing is written back, and the next activation reloads the stored values.
+            // Nothing is written back, and the next ShowWindow reloads the stored values.
             this.Hide();
         }
 
