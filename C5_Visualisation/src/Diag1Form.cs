@@ -376,7 +376,6 @@ namespace C5_Visualisation
             }
             else
             {
-                keepInput = true;
                 MessageBox.Show(Main.Rm.GetString("MbOutOfRange"), Main.Rm.GetString("MbHWarning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
